@@ -1,0 +1,53 @@
+using System;
+using System.Data.Common;
+using System.Data.SqlClient;
+using System.Xml.Serialization;
+using TelbeVex.Entities;
+using TelbeVex.Data;
+using TelbeVex.Data.Bases;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+using System.ComponentModel;
+
+#region Custom using statements
+#endregion
+
+namespace TelbeVex.Data.SqlClient
+{
+	///<summary>
+	///Provider for SqlClient specific implementations.
+	///</summary>
+	[CLSCompliant(true)]
+	[DataObject]
+	public class SqlTbArmadaProvider : SqlTbArmadaProviderBase
+	{
+		#region Constructors
+
+		#region Connection String provider
+		/// <summary>
+		/// Hands the connection string, the flag choosing stored procedures over plain queries, and
+		/// the provider invariant name straight to the base. Nothing is validated or altered here,
+		/// so null or empty arguments pass through untouched.
+		/// </summary>
+		public SqlTbArmadaProvider(string connectionString, bool useStoredProcedure, string providerInvariantName) : base(connectionString, useStoredProcedure,providerInvariantName) {}
+		#endregion
+
+		#endregion
+
+		#region Custom code
+
+		#region Custom Static Methods
+		#endregion
+
+		#region Custom Public Methods
+		#endregion
+
+		#region Custom Private Methods
+		#endregion
+
+		#region cboCustom Methods
+
+		#endregion
+
+		#endregion
+	}//End of class
+}//End of namespace

@@ -1,0 +1,20 @@
+using System;
+using TelbeVex.Entities;
+using TelbeVex.Data;
+using Microsoft.Practices.EnterpriseLibrary.Logging;
+using Microsoft.Practices.EnterpriseLibrary.ExceptionHandling;
+
+namespace TelbeVex.Servise
+{
+    /// <summary>
+    /// Inherits every operation from TbKotaServiceBase; add city-specific methods in the region
+    /// below.
+    /// </summary>
+    [CLSCompliant(true)]
+    public class TbKotaService : TbKotaServiceBase
+    {		
+        #region Custom Methods
+		
+        #endregion		
+    }
+}

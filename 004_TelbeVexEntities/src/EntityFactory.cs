@@ -1,5 +1,4 @@
 using TelbeVex.Entities;
-using Microsoft.Practices.EnterpriseLibrary.Caching;
 
 namespace TelbeVex.Entities
 {

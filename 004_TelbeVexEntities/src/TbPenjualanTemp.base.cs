@@ -4,8 +4,6 @@ using System.Data.SqlTypes;
 using System.Collections;
 using System.Collections.Generic;
 using System.Security;
-using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
-using TelbeVex.Common;
 
 namespace TelbeVex.Entities
 {

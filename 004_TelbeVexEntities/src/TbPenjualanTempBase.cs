@@ -14,8 +14,6 @@ using System.Xml.Serialization;
 using TelbeVex.Entities;
 using TelbeVex.Entities.Validation;
 
-using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
 
 #endregion
 

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Data.Common;
 using TelbeVex.Entities.Validation;
-using Microsoft.Practices.EnterpriseLibrary.Caching;
 
 namespace TelbeVex.Entities {
     #region Delegates

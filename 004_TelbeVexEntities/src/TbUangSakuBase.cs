@@ -11,7 +11,6 @@ using System.Diagnostics.CodeAnalysis;
 
 using  TelbeVex.Entities;
 using  TelbeVex.Entities.Validation;
-using  Microsoft.Practices.EnterpriseLibrary.Caching;
 
 	
 namespace TelbeVex.Entities

@@ -1,0 +1,21 @@
+using System;
+
+namespace TelbeVex.Entities
+{
+	/// <summary>
+	/// Encapsulates the 'dbo.tblLog' table.
+	/// </summary>
+	[Serializable]
+	[CLSCompliant(true)]
+	public class Log : LogBase
+	{
+		#region Constructors
+		/// <summary>
+		/// Initializes a new instance of the <see cref="Log"/> class.
+		/// </summary>
+		public Log() : base()
+		{
+		}
+		#endregion Constructors
+	}
+}

@@ -12,7 +12,7 @@ namespace TelbeVex.Data.Bases
 	/// It exposes predefined Save and Find methods, which are based on the unique indexes
 	/// defined on the table.
 	///</summary>
-	public abstract class TbAgenProviderBase : TbAgenProviderBaseCore
+	public abstract partial class TbAgenProviderBase : TbAgenProviderBaseCore
 	{
 	}
 }

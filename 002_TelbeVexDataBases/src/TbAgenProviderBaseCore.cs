@@ -345,7 +345,7 @@ namespace TelbeVex.Data.Bases
 	///<summary>
 	/// This class is a concrete provider for TbAgen.
 	///</summary>
-	public abstract class TbAgenProviderBase : TbAgenProviderBaseCore
+	public abstract partial class TbAgenProviderBase : TbAgenProviderBaseCore
 	{
 		#region Constructors
 		

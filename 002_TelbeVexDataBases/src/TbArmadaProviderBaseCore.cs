@@ -7,7 +7,6 @@ using System.Web;
 using System.Collections.Generic;
 using TelbeVex.Entities;
 using TelbeVex.Data;
-using Microsoft.Practices.EnterpriseLibrary.Data;
 using TelbeVex.Data.Bases;
 using KeyValuePairs = System.Collections.Generic.KeyValuePair<System.Delegate, object>;
 #endregion

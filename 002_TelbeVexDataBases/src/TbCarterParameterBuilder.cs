@@ -3,7 +3,6 @@ using System;
 using System.Data.Common;
 using TelbeVex.Entities;
 using TelbeVex.Data;
-using Microsoft.Practices.EnterpriseLibrary.Common.Data;
 #endregion
 
 namespace TelbeVex.Data.Bases

@@ -223,7 +223,7 @@ namespace TelbeVex.Data.Bases
 					// change to this format must match every other place that builds or looks up
 					// this key.
 					key = new System.Text.StringBuilder("TbCarter")
-					.Append("|").Append((System.String)reader[((int)TbCarterColumn.Idtrx)]).ToString();
+					.Append("|").Append((System.String)reader[((int)TbCarterColumn.Idtrx - 1)]).ToString();
 					c = EntityManager.LocateOrCreate<TbCarter>(
 					key.ToString(), //EntityTrackingKey
 					"TbCarter",  //Creational Type
@@ -251,40 +251,40 @@ namespace TelbeVex.Data.Bases
 				c.SuppressEntityEvents = true;
 					// Idtrx is cast without a DBNull check, so the key column must never be null
 					// in the result set.
-					c.Idtrx = (System.String)reader[((int)TbCarterColumn.Idtrx)];
+					c.Idtrx = (System.String)reader[((int)TbCarterColumn.Idtrx - 1)];
 					// OriginalIdtrx records the key as loaded, so a later update can still locate
 					// the row if Idtrx is edited on the entity.
 					c.OriginalIdtrx = c.Idtrx;
 					// Nullable columns map DBNull to null; the cast requires the column's runtime
 					// type to match exactly, for example a Decimal column for Harga, or it throws
 					// InvalidCastException.
-					c.Tgltrx = (reader.IsDBNull(((int)TbCarterColumn.Tgltrx)))?null:(System.DateTime?)reader[((int)TbCarterColumn.Tgltrx)];
-					c.Uraian = (reader.IsDBNull(((int)TbCarterColumn.Uraian)))?null:(System.String)reader[((int)TbCarterColumn.Uraian)];
-					c.Tglcarter = (reader.IsDBNull(((int)TbCarterColumn.Tglcarter)))?null:(System.DateTime?)reader[((int)TbCarterColumn.Tglcarter)];
-					c.JamBerangkat = (reader.IsDBNull(((int)TbCarterColumn.JamBerangkat)))?null:(System.DateTime?)reader[((int)TbCarterColumn.JamBerangkat)];
-					c.Tgltiba = (reader.IsDBNull(((int)TbCarterColumn.Tgltiba)))?null:(System.DateTime?)reader[((int)TbCarterColumn.Tgltiba)];
-					c.Jamtiba = (reader.IsDBNull(((int)TbCarterColumn.Jamtiba)))?null:(System.DateTime?)reader[((int)TbCarterColumn.Jamtiba)];
-					c.TotalHari = (reader.IsDBNull(((int)TbCarterColumn.TotalHari)))?null:(System.Int32?)reader[((int)TbCarterColumn.TotalHari)];
-					c.Armada = (reader.IsDBNull(((int)TbCarterColumn.Armada)))?null:(System.String)reader[((int)TbCarterColumn.Armada)];
-					c.Supir = (reader.IsDBNull(((int)TbCarterColumn.Supir)))?null:(System.String)reader[((int)TbCarterColumn.Supir)];
-					c.Pemesan = (reader.IsDBNull(((int)TbCarterColumn.Pemesan)))?null:(System.String)reader[((int)TbCarterColumn.Pemesan)];
-					c.Alamat = (reader.IsDBNull(((int)TbCarterColumn.Alamat)))?null:(System.String)reader[((int)TbCarterColumn.Alamat)];
-					c.NoHp = (reader.IsDBNull(((int)TbCarterColumn.NoHp)))?null:(System.String)reader[((int)TbCarterColumn.NoHp)];
-					c.Tujuan = (reader.IsDBNull(((int)TbCarterColumn.Tujuan)))?null:(System.String)reader[((int)TbCarterColumn.Tujuan)];
-					c.Harga = (reader.IsDBNull(((int)TbCarterColumn.Harga)))?null:(System.Decimal?)reader[((int)TbCarterColumn.Harga)];
-					c.Komisirp = (reader.IsDBNull(((int)TbCarterColumn.Komisirp)))?null:(System.Decimal?)reader[((int)TbCarterColumn.Komisirp)];
-					c.Jumlah = (reader.IsDBNull(((int)TbCarterColumn.Jumlah)))?null:(System.Decimal?)reader[((int)TbCarterColumn.Jumlah)];
-					c.Ket = (reader.IsDBNull(((int)TbCarterColumn.Ket)))?null:(System.String)reader[((int)TbCarterColumn.Ket)];
-					c.Tglbayar = (reader.IsDBNull(((int)TbCarterColumn.Tglbayar)))?null:(System.DateTime?)reader[((int)TbCarterColumn.Tglbayar)];
-					c.Uangmuka = (reader.IsDBNull(((int)TbCarterColumn.Uangmuka)))?null:(System.Decimal?)reader[((int)TbCarterColumn.Uangmuka)];
-					c.Bayar = (reader.IsDBNull(((int)TbCarterColumn.Bayar)))?null:(System.Decimal?)reader[((int)TbCarterColumn.Bayar)];
-					c.Tglpelunasan = (reader.IsDBNull(((int)TbCarterColumn.Tglpelunasan)))?null:(System.DateTime?)reader[((int)TbCarterColumn.Tglpelunasan)];
-					c.Status = (reader.IsDBNull(((int)TbCarterColumn.Status)))?null:(System.String)reader[((int)TbCarterColumn.Status)];
-					c.IdSopir = (reader.IsDBNull(((int)TbCarterColumn.IdSopir)))?null:(System.String)reader[((int)TbCarterColumn.IdSopir)];
-					c.GajiSupir = (reader.IsDBNull(((int)TbCarterColumn.GajiSupir)))?null:(System.Decimal?)reader[((int)TbCarterColumn.GajiSupir)];
-					c.IdKernet = (reader.IsDBNull(((int)TbCarterColumn.IdKernet)))?null:(System.String)reader[((int)TbCarterColumn.IdKernet)];
-					c.GajiKernet = (reader.IsDBNull(((int)TbCarterColumn.GajiKernet)))?null:(System.Decimal?)reader[((int)TbCarterColumn.GajiKernet)];
-					c.Posting = (reader.IsDBNull(((int)TbCarterColumn.Posting)))?null:(System.Int32?)reader[((int)TbCarterColumn.Posting)];
+					c.Tgltrx = (reader.IsDBNull(((int)TbCarterColumn.Tgltrx - 1)))?null:(System.DateTime?)reader[((int)TbCarterColumn.Tgltrx - 1)];
+					c.Uraian = (reader.IsDBNull(((int)TbCarterColumn.Uraian - 1)))?null:(System.String)reader[((int)TbCarterColumn.Uraian - 1)];
+					c.Tglcarter = (reader.IsDBNull(((int)TbCarterColumn.Tglcarter - 1)))?null:(System.DateTime?)reader[((int)TbCarterColumn.Tglcarter - 1)];
+					c.JamBerangkat = (reader.IsDBNull(((int)TbCarterColumn.JamBerangkat - 1)))?null:(System.DateTime?)reader[((int)TbCarterColumn.JamBerangkat - 1)];
+					c.Tgltiba = (reader.IsDBNull(((int)TbCarterColumn.Tgltiba - 1)))?null:(System.DateTime?)reader[((int)TbCarterColumn.Tgltiba - 1)];
+					c.Jamtiba = (reader.IsDBNull(((int)TbCarterColumn.Jamtiba - 1)))?null:(System.DateTime?)reader[((int)TbCarterColumn.Jamtiba - 1)];
+					c.TotalHari = (reader.IsDBNull(((int)TbCarterColumn.TotalHari - 1)))?null:(System.Int32?)reader[((int)TbCarterColumn.TotalHari - 1)];
+					c.Armada = (reader.IsDBNull(((int)TbCarterColumn.Armada - 1)))?null:(System.String)reader[((int)TbCarterColumn.Armada - 1)];
+					c.Supir = (reader.IsDBNull(((int)TbCarterColumn.Supir - 1)))?null:(System.String)reader[((int)TbCarterColumn.Supir - 1)];
+					c.Pemesan = (reader.IsDBNull(((int)TbCarterColumn.Pemesan - 1)))?null:(System.String)reader[((int)TbCarterColumn.Pemesan - 1)];
+					c.Alamat = (reader.IsDBNull(((int)TbCarterColumn.Alamat - 1)))?null:(System.String)reader[((int)TbCarterColumn.Alamat - 1)];
+					c.NoHp = (reader.IsDBNull(((int)TbCarterColumn.NoHp - 1)))?null:(System.String)reader[((int)TbCarterColumn.NoHp - 1)];
+					c.Tujuan = (reader.IsDBNull(((int)TbCarterColumn.Tujuan - 1)))?null:(System.String)reader[((int)TbCarterColumn.Tujuan - 1)];
+					c.Harga = (reader.IsDBNull(((int)TbCarterColumn.Harga - 1)))?null:(System.Decimal?)reader[((int)TbCarterColumn.Harga - 1)];
+					c.Komisirp = (reader.IsDBNull(((int)TbCarterColumn.Komisirp - 1)))?null:(System.Decimal?)reader[((int)TbCarterColumn.Komisirp - 1)];
+					c.Jumlah = (reader.IsDBNull(((int)TbCarterColumn.Jumlah - 1)))?null:(System.Decimal?)reader[((int)TbCarterColumn.Jumlah - 1)];
+					c.Ket = (reader.IsDBNull(((int)TbCarterColumn.Ket - 1)))?null:(System.String)reader[((int)TbCarterColumn.Ket - 1)];
+					c.Tglbayar = (reader.IsDBNull(((int)TbCarterColumn.Tglbayar - 1)))?null:(System.DateTime?)reader[((int)TbCarterColumn.Tglbayar - 1)];
+					c.Uangmuka = (reader.IsDBNull(((int)TbCarterColumn.Uangmuka - 1)))?null:(System.Decimal?)reader[((int)TbCarterColumn.Uangmuka - 1)];
+					c.Bayar = (reader.IsDBNull(((int)TbCarterColumn.Bayar - 1)))?null:(System.Decimal?)reader[((int)TbCarterColumn.Bayar - 1)];
+					c.Tglpelunasan = (reader.IsDBNull(((int)TbCarterColumn.Tglpelunasan - 1)))?null:(System.DateTime?)reader[((int)TbCarterColumn.Tglpelunasan - 1)];
+					c.Status = (reader.IsDBNull(((int)TbCarterColumn.Status - 1)))?null:(System.String)reader[((int)TbCarterColumn.Status - 1)];
+					c.IdSopir = (reader.IsDBNull(((int)TbCarterColumn.IdSopir - 1)))?null:(System.String)reader[((int)TbCarterColumn.IdSopir - 1)];
+					c.GajiSupir = (reader.IsDBNull(((int)TbCarterColumn.GajiSupir - 1)))?null:(System.Decimal?)reader[((int)TbCarterColumn.GajiSupir - 1)];
+					c.IdKernet = (reader.IsDBNull(((int)TbCarterColumn.IdKernet - 1)))?null:(System.String)reader[((int)TbCarterColumn.IdKernet - 1)];
+					c.GajiKernet = (reader.IsDBNull(((int)TbCarterColumn.GajiKernet - 1)))?null:(System.Decimal?)reader[((int)TbCarterColumn.GajiKernet - 1)];
+					c.Posting = (reader.IsDBNull(((int)TbCarterColumn.Posting - 1)))?null:(System.Int32?)reader[((int)TbCarterColumn.Posting - 1)];
 					// When the entity factory is not used the key stays null, so the entity is
 					// stored with no tracking key.
 					c.EntityTrackingKey = key;
@@ -310,39 +310,39 @@ namespace TelbeVex.Data.Bases
 			// With no row to read the entity is left as it was, and AcceptChanges is not called.
 			if (!reader.Read()) return;
 			
-			// Columns are read by the ordinals of TbCarterColumn, so the procedure's column order
-			// has to match that enumeration.
-			entity.Idtrx = (System.String)reader[((int)TbCarterColumn.Idtrx)];
+			// Columns are read by the one-based TbCarterColumn values less one, so the procedure's
+			// column order has to match that enumeration.
+			entity.Idtrx = (System.String)reader[((int)TbCarterColumn.Idtrx - 1)];
 			// The original key is read by the column name "IDTRX" rather than by ordinal, so the
 			// result set must expose a column with that name.
 			entity.OriginalIdtrx = (System.String)reader["IDTRX"];
-			entity.Tgltrx = (reader.IsDBNull(((int)TbCarterColumn.Tgltrx)))?null:(System.DateTime?)reader[((int)TbCarterColumn.Tgltrx)];
-			entity.Uraian = (reader.IsDBNull(((int)TbCarterColumn.Uraian)))?null:(System.String)reader[((int)TbCarterColumn.Uraian)];
-			entity.Tglcarter = (reader.IsDBNull(((int)TbCarterColumn.Tglcarter)))?null:(System.DateTime?)reader[((int)TbCarterColumn.Tglcarter)];
-			entity.JamBerangkat = (reader.IsDBNull(((int)TbCarterColumn.JamBerangkat)))?null:(System.DateTime?)reader[((int)TbCarterColumn.JamBerangkat)];
-			entity.Tgltiba = (reader.IsDBNull(((int)TbCarterColumn.Tgltiba)))?null:(System.DateTime?)reader[((int)TbCarterColumn.Tgltiba)];
-			entity.Jamtiba = (reader.IsDBNull(((int)TbCarterColumn.Jamtiba)))?null:(System.DateTime?)reader[((int)TbCarterColumn.Jamtiba)];
-			entity.TotalHari = (reader.IsDBNull(((int)TbCarterColumn.TotalHari)))?null:(System.Int32?)reader[((int)TbCarterColumn.TotalHari)];
-			entity.Armada = (reader.IsDBNull(((int)TbCarterColumn.Armada)))?null:(System.String)reader[((int)TbCarterColumn.Armada)];
-			entity.Supir = (reader.IsDBNull(((int)TbCarterColumn.Supir)))?null:(System.String)reader[((int)TbCarterColumn.Supir)];
-			entity.Pemesan = (reader.IsDBNull(((int)TbCarterColumn.Pemesan)))?null:(System.String)reader[((int)TbCarterColumn.Pemesan)];
-			entity.Alamat = (reader.IsDBNull(((int)TbCarterColumn.Alamat)))?null:(System.String)reader[((int)TbCarterColumn.Alamat)];
-			entity.NoHp = (reader.IsDBNull(((int)TbCarterColumn.NoHp)))?null:(System.String)reader[((int)TbCarterColumn.NoHp)];
-			entity.Tujuan = (reader.IsDBNull(((int)TbCarterColumn.Tujuan)))?null:(System.String)reader[((int)TbCarterColumn.Tujuan)];
-			entity.Harga = (reader.IsDBNull(((int)TbCarterColumn.Harga)))?null:(System.Decimal?)reader[((int)TbCarterColumn.Harga)];
-			entity.Komisirp = (reader.IsDBNull(((int)TbCarterColumn.Komisirp)))?null:(System.Decimal?)reader[((int)TbCarterColumn.Komisirp)];
-			entity.Jumlah = (reader.IsDBNull(((int)TbCarterColumn.Jumlah)))?null:(System.Decimal?)reader[((int)TbCarterColumn.Jumlah)];
-			entity.Ket = (reader.IsDBNull(((int)TbCarterColumn.Ket)))?null:(System.String)reader[((int)TbCarterColumn.Ket)];
-			entity.Tglbayar = (reader.IsDBNull(((int)TbCarterColumn.Tglbayar)))?null:(System.DateTime?)reader[((int)TbCarterColumn.Tglbayar)];
-			entity.Uangmuka = (reader.IsDBNull(((int)TbCarterColumn.Uangmuka)))?null:(System.Decimal?)reader[((int)TbCarterColumn.Uangmuka)];
-			entity.Bayar = (reader.IsDBNull(((int)TbCarterColumn.Bayar)))?null:(System.Decimal?)reader[((int)TbCarterColumn.Bayar)];
-			entity.Tglpelunasan = (reader.IsDBNull(((int)TbCarterColumn.Tglpelunasan)))?null:(System.DateTime?)reader[((int)TbCarterColumn.Tglpelunasan)];
-			entity.Status = (reader.IsDBNull(((int)TbCarterColumn.Status)))?null:(System.String)reader[((int)TbCarterColumn.Status)];
-			entity.IdSopir = (reader.IsDBNull(((int)TbCarterColumn.IdSopir)))?null:(System.String)reader[((int)TbCarterColumn.IdSopir)];
-			entity.GajiSupir = (reader.IsDBNull(((int)TbCarterColumn.GajiSupir)))?null:(System.Decimal?)reader[((int)TbCarterColumn.GajiSupir)];
-			entity.IdKernet = (reader.IsDBNull(((int)TbCarterColumn.IdKernet)))?null:(System.String)reader[((int)TbCarterColumn.IdKernet)];
-			entity.GajiKernet = (reader.IsDBNull(((int)TbCarterColumn.GajiKernet)))?null:(System.Decimal?)reader[((int)TbCarterColumn.GajiKernet)];
-			entity.Posting = (reader.IsDBNull(((int)TbCarterColumn.Posting)))?null:(System.Int32?)reader[((int)TbCarterColumn.Posting)];
+			entity.Tgltrx = (reader.IsDBNull(((int)TbCarterColumn.Tgltrx - 1)))?null:(System.DateTime?)reader[((int)TbCarterColumn.Tgltrx - 1)];
+			entity.Uraian = (reader.IsDBNull(((int)TbCarterColumn.Uraian - 1)))?null:(System.String)reader[((int)TbCarterColumn.Uraian - 1)];
+			entity.Tglcarter = (reader.IsDBNull(((int)TbCarterColumn.Tglcarter - 1)))?null:(System.DateTime?)reader[((int)TbCarterColumn.Tglcarter - 1)];
+			entity.JamBerangkat = (reader.IsDBNull(((int)TbCarterColumn.JamBerangkat - 1)))?null:(System.DateTime?)reader[((int)TbCarterColumn.JamBerangkat - 1)];
+			entity.Tgltiba = (reader.IsDBNull(((int)TbCarterColumn.Tgltiba - 1)))?null:(System.DateTime?)reader[((int)TbCarterColumn.Tgltiba - 1)];
+			entity.Jamtiba = (reader.IsDBNull(((int)TbCarterColumn.Jamtiba - 1)))?null:(System.DateTime?)reader[((int)TbCarterColumn.Jamtiba - 1)];
+			entity.TotalHari = (reader.IsDBNull(((int)TbCarterColumn.TotalHari - 1)))?null:(System.Int32?)reader[((int)TbCarterColumn.TotalHari - 1)];
+			entity.Armada = (reader.IsDBNull(((int)TbCarterColumn.Armada - 1)))?null:(System.String)reader[((int)TbCarterColumn.Armada - 1)];
+			entity.Supir = (reader.IsDBNull(((int)TbCarterColumn.Supir - 1)))?null:(System.String)reader[((int)TbCarterColumn.Supir - 1)];
+			entity.Pemesan = (reader.IsDBNull(((int)TbCarterColumn.Pemesan - 1)))?null:(System.String)reader[((int)TbCarterColumn.Pemesan - 1)];
+			entity.Alamat = (reader.IsDBNull(((int)TbCarterColumn.Alamat - 1)))?null:(System.String)reader[((int)TbCarterColumn.Alamat - 1)];
+			entity.NoHp = (reader.IsDBNull(((int)TbCarterColumn.NoHp - 1)))?null:(System.String)reader[((int)TbCarterColumn.NoHp - 1)];
+			entity.Tujuan = (reader.IsDBNull(((int)TbCarterColumn.Tujuan - 1)))?null:(System.String)reader[((int)TbCarterColumn.Tujuan - 1)];
+			entity.Harga = (reader.IsDBNull(((int)TbCarterColumn.Harga - 1)))?null:(System.Decimal?)reader[((int)TbCarterColumn.Harga - 1)];
+			entity.Komisirp = (reader.IsDBNull(((int)TbCarterColumn.Komisirp - 1)))?null:(System.Decimal?)reader[((int)TbCarterColumn.Komisirp - 1)];
+			entity.Jumlah = (reader.IsDBNull(((int)TbCarterColumn.Jumlah - 1)))?null:(System.Decimal?)reader[((int)TbCarterColumn.Jumlah - 1)];
+			entity.Ket = (reader.IsDBNull(((int)TbCarterColumn.Ket - 1)))?null:(System.String)reader[((int)TbCarterColumn.Ket - 1)];
+			entity.Tglbayar = (reader.IsDBNull(((int)TbCarterColumn.Tglbayar - 1)))?null:(System.DateTime?)reader[((int)TbCarterColumn.Tglbayar - 1)];
+			entity.Uangmuka = (reader.IsDBNull(((int)TbCarterColumn.Uangmuka - 1)))?null:(System.Decimal?)reader[((int)TbCarterColumn.Uangmuka - 1)];
+			entity.Bayar = (reader.IsDBNull(((int)TbCarterColumn.Bayar - 1)))?null:(System.Decimal?)reader[((int)TbCarterColumn.Bayar - 1)];
+			entity.Tglpelunasan = (reader.IsDBNull(((int)TbCarterColumn.Tglpelunasan - 1)))?null:(System.DateTime?)reader[((int)TbCarterColumn.Tglpelunasan - 1)];
+			entity.Status = (reader.IsDBNull(((int)TbCarterColumn.Status - 1)))?null:(System.String)reader[((int)TbCarterColumn.Status - 1)];
+			entity.IdSopir = (reader.IsDBNull(((int)TbCarterColumn.IdSopir - 1)))?null:(System.String)reader[((int)TbCarterColumn.IdSopir - 1)];
+			entity.GajiSupir = (reader.IsDBNull(((int)TbCarterColumn.GajiSupir - 1)))?null:(System.Decimal?)reader[((int)TbCarterColumn.GajiSupir - 1)];
+			entity.IdKernet = (reader.IsDBNull(((int)TbCarterColumn.IdKernet - 1)))?null:(System.String)reader[((int)TbCarterColumn.IdKernet - 1)];
+			entity.GajiKernet = (reader.IsDBNull(((int)TbCarterColumn.GajiKernet - 1)))?null:(System.Decimal?)reader[((int)TbCarterColumn.GajiKernet - 1)];
+			entity.Posting = (reader.IsDBNull(((int)TbCarterColumn.Posting - 1)))?null:(System.Int32?)reader[((int)TbCarterColumn.Posting - 1)];
 			// Accepting changes after the copy makes the refreshed values the entity's new
 			// unchanged state.
 			entity.AcceptChanges();

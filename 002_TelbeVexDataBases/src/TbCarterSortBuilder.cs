@@ -3,7 +3,6 @@
 using System;
 using System.Data.Common;
 
-using Microsoft.Practices.EnterpriseLibrary.Common.Data;
 
 using TelbeVex.Entities;
 using TelbeVex.Data;

@@ -1,6 +1,5 @@
 #region Using Directives
 using System.Data.SqlClient;
-using Microsoft.Practices.EnterpriseLibrary.Data;
 using TelbeVex.Entities;
 using TelbeVex.Data;
 #endregion

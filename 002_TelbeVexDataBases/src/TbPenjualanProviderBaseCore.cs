@@ -4,7 +4,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using Microsoft.Practices.EnterpriseLibrary.Data;
 using TelbeVex.Entities;
 using TelbeVex.Data;
 #endregion

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Data.Sql;
 
 using TelbeVex.Entities;
-using Microsoft.Practices.EnterpriseLibrary.Data;
 #endregion
 
 namespace TelbeVex.Data.Bases

@@ -8,7 +8,6 @@ using System.Collections.Generic;
 using System.Text;
 
 using TelbeVex.Entities;
-using Microsoft.Practices.EnterpriseLibrary.Data;
 #endregion
 
 namespace TelbeVex.Data.Bases

@@ -8,7 +8,6 @@ using System.Data.Common;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 
-using Microsoft.Practices.EnterpriseLibrary.Data;
 
 using TelbeVex.Entities;
 using TelbeVex.Data;

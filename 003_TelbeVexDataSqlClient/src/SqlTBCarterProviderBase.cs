@@ -12,7 +12,6 @@ using TelbeVex.Entities;
 
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Microsoft.Practices.EnterpriseLibrary.Data.Sql;
-using Microsoft.Practices.EnterpriseLibrary.Data.Sql.Configuration;
 using SqlClientTypes = System.Data.SqlClient;
 #endregion
 

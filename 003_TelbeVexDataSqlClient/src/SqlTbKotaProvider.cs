@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using TelbeVex.Entities;
 using TelbeVex.Data;
 using TelbeVex.Data.Bases;
-using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.ComponentModel;
 
 #region Custom using statements

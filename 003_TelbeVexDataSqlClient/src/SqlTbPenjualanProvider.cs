@@ -4,7 +4,6 @@ using System;
 using System.Data.Common;
 using System.Data.SqlClient;
 using System.Xml.Serialization;
-using Microsoft.Practices.EnterpriseLibrary.Data;
 using TelbeVex.Entities;
 using TelbeVex.Data;
 

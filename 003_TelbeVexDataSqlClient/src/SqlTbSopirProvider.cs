@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlTypes;
 using System.ComponentModel;
 using System.Data.Common;
-using Microsoft.Practices.EnterpriseLibrary.Data;
 using TelbeVex.Entities;
 using TelbeVex;
 

@@ -1,8 +1,6 @@
 using System;
 using System.Data.SqlTypes;
 using System.ComponentModel;
-using TelbeVex.Entities.Abstract;
-using TelbeVex.Entities.Concrete;
 using TelbeVex.Data;
 using TelbeVex.Data.SqlClient;
 

@@ -2,7 +2,6 @@
 
 using System;
 using System.Data.SqlClient;
-using Microsoft.Practices.EnterpriseLibrary.Data;
 
 using TelbeVex.Entities;
 

@@ -3,7 +3,7 @@ using System;
 namespace TelbeVex.Entities
 {
 	/// <summary>
-	/// Encapsulates the 'dbo.tblLog' table.
+	/// Encapsulates the 'dbo.Log' table.
 	/// </summary>
 	[Serializable]
 	[CLSCompliant(true)]

@@ -7,7 +7,7 @@ using TelbeVex.Entities.Validation;
 namespace TelbeVex.Entities
 {
 	/// <summary>
-	/// Holds the columns of the 'tblLog' table, one row per login session;
+	/// Holds the columns of the 'Log' table, one row per login session;
 	/// <see cref="Log"/> is the concrete entity.
 	/// </summary>
 	/// <remarks>
@@ -156,7 +156,7 @@ namespace TelbeVex.Entities
 		[Browsable(false)]
 		public override string TableName
 		{
-			get { return "tblLog"; }
+			get { return "Log"; }
 		}
 
 		/// <summary>

@@ -7,7 +7,7 @@ using TelbeVex.Entities.Validation;
 namespace TelbeVex.Entities
 {
 	/// <summary>
-	/// Holds the columns of the 'tblProfilPerusahaan' table, the company profile;
+	/// Holds the columns of the 'ProfilPerusahaan' table, the company profile;
 	/// <see cref="ProfilPerusahaan"/> is the concrete entity.
 	/// </summary>
 	/// <remarks>
@@ -246,7 +246,7 @@ namespace TelbeVex.Entities
 		[Browsable(false)]
 		public override string TableName
 		{
-			get { return "tblProfilPerusahaan"; }
+			get { return "ProfilPerusahaan"; }
 		}
 
 		/// <summary>

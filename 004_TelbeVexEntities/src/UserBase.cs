@@ -7,7 +7,7 @@ using TelbeVex.Entities.Validation;
 namespace TelbeVex.Entities
 {
 	/// <summary>
-	/// Holds the columns of the 'tblUser' table, one row per user login;
+	/// Holds the columns of the 'User' table, one row per user login;
 	/// <see cref="User"/> is the concrete entity.
 	/// </summary>
 	/// <remarks>
@@ -346,7 +346,7 @@ namespace TelbeVex.Entities
 		[Browsable(false)]
 		public override string TableName
 		{
-			get { return "tblUser"; }
+			get { return "User"; }
 		}
 
 		/// <summary>

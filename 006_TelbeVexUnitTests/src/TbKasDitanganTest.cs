@@ -9,6 +9,7 @@ using NUnit.Framework;
 
 using TelbeVex.Entities;
 using TelbeVex.Data;
+using TelbeVex.Data.Bases;
 #endregion
 
 namespace TelbeVex.UnitTests

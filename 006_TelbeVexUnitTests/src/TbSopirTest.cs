@@ -10,6 +10,7 @@ using System.Data.SqlClient;
 using NUnit.Framework;
 
 using TelbeVex.Data;
+using TelbeVex.Data.Bases;
 using TelbeVex.Entities;
 
 #endregion

@@ -1,0 +1,11 @@
+namespace TelbeVex.Data.Bases
+{	
+	///<summary>
+	/// This class is the Abstract Base Class for any <see cref="TbBiayaPerawatanArmadaProviderBase"/> implementation.
+	/// It exposes predefined Save and Find methods, which are based on the unique indexes
+	/// defined on the table.
+	///</summary>
+	public abstract class TbBiayaPerawatanArmadaProviderBase : TbBiayaPerawatanArmadaProviderBaseCore
+	{
+	}
+}

@@ -1,7 +1,6 @@
 using System;
 using System.Data.SqlClient;
 using TelbeVex.Entities;
-using Microsoft.Practices.EnterpriseLibrary.Data;
 namespace TelbeVex.Servise
 {
     ///<summary>

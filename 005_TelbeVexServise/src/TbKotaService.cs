@@ -1,8 +1,6 @@
 using System;
 using TelbeVex.Entities;
 using TelbeVex.Data;
-using Microsoft.Practices.EnterpriseLibrary.Logging;
-using Microsoft.Practices.EnterpriseLibrary.ExceptionHandling;
 
 namespace TelbeVex.Servise
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.ComponentModel;
-using Microsoft.Practices.EnterpriseLibrary.Security;
 using TelbeVex.Data;
 using TelbeVex.Entities;
 using TelbeVex.Data.Bases;

@@ -1,0 +1,9 @@
+using System;
+
+namespace TelbeVex.Servise
+{
+	[CLSCompliant(true)]
+	public class TbPengambilanGajiService : TbPengambilanGajiServiceBase
+	{
+	}
+}

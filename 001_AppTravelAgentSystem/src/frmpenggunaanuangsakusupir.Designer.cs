@@ -1040,7 +1040,7 @@ namespace App_TravelAgentSystem
                 ds.Insert(dp);
                 
                 DST ds2 = new DST();
-                string c = "update TBUangSaku set Jml_penumpang_p=" + dp.Pn.ToString(System.Globalization.CultureInfo.InvariantCulture) + ",rincian='Yes' where IDUangsaku='" + txtiduangsaku.Text.Replace("'", "''") + "'";
+                string c = "update TBUangSaku set Jml_penumpang_p=" + dp.Pn?.ToString(System.Globalization.CultureInfo.InvariantCulture) + ",rincian='Yes' where IDUangsaku='" + txtiduangsaku.Text.Replace("'", "''") + "'";
                 System.Data.DataSet dsReport21 = App_TravelAgentSystem.Class.ClsSetting.setReport(ds2, c);
                 try
                 {

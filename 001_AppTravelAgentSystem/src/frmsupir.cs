@@ -234,6 +234,7 @@ namespace App_TravelAgentSystem
                 else
                 {
                     dp.IdSopir = txtidSopir.Text;
+                    dp.OriginalIdSopir = txtidSopir.Text;
                     dp.Nama = txtnamasopir.Text;
                     dp.Alamat = txtalamat.Text;
                     dp.TptLahir = txttptlahir.Text;

@@ -78,9 +78,13 @@ namespace App_TravelAgentSystem.Class
             label.Text = path;
         }
 
-        /// <summary>Shows a picture stored in the database; none when the bytes are empty.</summary>
+        /// <summary>
+        /// Shows a picture stored in the database (none when the bytes are empty); it becomes the
+        /// picture a save writes back, until another is browsed.
+        /// </summary>
         public static void setPicToDB(PictureBox picture, Label label, byte[] image)
         {
+            sBarrImg = image;
             picture.Image = image == null || image.Length == 0 ? null : Image.FromStream(new MemoryStream(image));
             label.Text = "";
         }

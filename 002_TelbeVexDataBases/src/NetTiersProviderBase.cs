@@ -96,52 +96,6 @@ namespace TelbeVex.Data.Bases
 		/// <param name="commandType">Text, or StoredProcedure.</param>
 		/// <param name="commandText">The SQL text, or the procedure's name.</param>
 		public abstract DataSet ExecuteDataSet(CommandType commandType, string commandText);
-
-		/// <summary>
-		/// Runs a command inside the transaction (on its own connection when the transaction is
-		/// not open) and returns every result set as a table.
-		/// </summary>
-		/// <param name="transactionManager">The transaction; null runs the command on its own connection.</param>
-		/// <param name="commandType">Text, or StoredProcedure.</param>
-		/// <param name="commandText">The SQL text, or the procedure's name.</param>
-		public virtual DataSet ExecuteDataSet(TransactionManager transactionManager, CommandType commandType, string commandText)
-		{
-			if (transactionManager == null)
-				return ExecuteDataSet(commandType, commandText);
-
-			DbCommand command = CreateCommand(transactionManager.Database, commandType, commandText);
-			return Utility.ExecuteDataSet(transactionManager, command);
-		}
-
-		/// <summary>
-		/// Runs a command on its own connection and commits it; returns the number of rows affected.
-		/// </summary>
-		/// <param name="commandType">Text, or StoredProcedure.</param>
-		/// <param name="commandText">The SQL text, or the procedure's name.</param>
-		public virtual int ExecuteNonQuery(CommandType commandType, string commandText)
-		{
-			using (TransactionManager transactionManager = CreateTransaction())
-			{
-				DbCommand command = CreateCommand(transactionManager.Database, commandType, commandText);
-				int result = Utility.ExecuteNonQuery(transactionManager, command);
-				if (transactionManager.IsOpen)
-					transactionManager.Commit();
-				return result;
-			}
-		}
-
-		private static DbCommand CreateCommand(Database database, CommandType commandType, string commandText)
-		{
-			switch (commandType)
-			{
-				case CommandType.Text:
-					return database.GetSqlStringCommand(commandText);
-				case CommandType.StoredProcedure:
-					return database.GetStoredProcCommand(commandText);
-				default:
-					throw new NotSupportedException("Only Text and StoredProcedure commands are supported, not " + commandType + ".");
-			}
-		}
 		#endregion
 	}
 }

@@ -63,19 +63,6 @@ namespace TelbeVex.Data
 
 		#region ExecuteDataSet
 		/// <summary>
-		/// Runs the command inside the open transaction, or on its own connection when the
-		/// transaction manager has no open transaction; returns every result set as a table.
-		/// </summary>
-		public static DataSet ExecuteDataSet(TransactionManager transactionManager, DbCommand command)
-		{
-			if (transactionManager == null) throw new ArgumentNullException("transactionManager");
-
-			if (transactionManager.IsOpen)
-				return transactionManager.Database.ExecuteDataSet(command, transactionManager.TransactionObject);
-			return transactionManager.Database.ExecuteDataSet(command);
-		}
-
-		/// <summary>
 		/// Runs the command on its own connection; returns every result set as a table.
 		/// </summary>
 		public static DataSet ExecuteDataSet(Database database, DbCommand command)

@@ -92,5 +92,42 @@ namespace DevComponents.DotNetBar.Controls
     /// <summary>A DataGridView (already ISupportInitialize).</summary>
     public class DataGridViewX : DataGridView
     {
+        // Mono's DataGridView starts a new bound row (AddNew) whenever its current cell lands on
+        // the empty last row, also when rows added by code move it there, and commits that empty
+        // row on the next click; .NET starts one only when the user enters that row. So only the
+        // grid's own input (its window messages) may start one here.
+        private bool userInput;
+
+        protected override void WndProc(ref Message m)
+        {
+            bool outer = userInput;
+            userInput = true;
+            try { base.WndProc(ref m); }
+            finally { userInput = outer; }
+        }
+
+        protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
+        {
+            if (userInput || DataSource == null)
+                base.OnUserAddedRow(e);
+        }
+
+        /// <summary>
+        /// The cell in the named column: .NET finds the column without regard to case, Mono only
+        /// by the exact name (and PostgreSQL names a query's columns in lower case).
+        /// </summary>
+        public new DataGridViewCell this[string columnName, int rowIndex]
+        {
+            get { return this[ColumnIndex(columnName), rowIndex]; }
+            set { this[ColumnIndex(columnName), rowIndex] = value; }
+        }
+
+        private int ColumnIndex(string columnName)
+        {
+            foreach (DataGridViewColumn column in Columns)
+                if (string.Equals(column.Name, columnName, System.StringComparison.OrdinalIgnoreCase))
+                    return column.Index;
+            throw new System.ArgumentException("No column named " + columnName, "columnName");
+        }
     }
 }

@@ -97,11 +97,12 @@ namespace App_TravelAgentSystem
             this.mnuMaster.DropDownItems.Add(this.mnuSupir);
             this.mnuTransaksi.DropDownItems.AddRange(new ToolStripItem[] { this.mnuPaket, this.mnuUangSaku, this.mnuPembayaranGaji, this.mnuPenarikanGaji, this.mnuBonSupir });
             this.mnuLaporan.DropDownItems.Add(this.mnuLabaRugi);
-            // A placeholder item lets the driver lists open; they are filled each time they open.
-            this.mnuPenarikanGaji.DropDownItems.Add("...");
-            this.mnuPenarikanGaji.DropDownOpening += delegate { FillDrivers(this.mnuPenarikanGaji, "Gaji"); };
-            this.mnuBonSupir.DropDownItems.Add("...");
-            this.mnuBonSupir.DropDownOpening += delegate { FillDrivers(this.mnuBonSupir, "Bon"); };
+            // The driver lists are filled each time the Transaksi menu opens.
+            this.mnuTransaksi.DropDownOpening += delegate
+            {
+                FillDrivers(this.mnuPenarikanGaji, "Gaji");
+                FillDrivers(this.mnuBonSupir, "Bon");
+            };
             this.menuStrip1.Items.AddRange(new ToolStripItem[] { this.mnuMaster, this.mnuTransaksi, this.mnuLaporan });
             this.menuStrip1.Dock = DockStyle.Top;
             this.menuStrip1.Name = "menuStrip1";

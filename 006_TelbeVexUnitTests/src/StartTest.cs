@@ -76,12 +76,13 @@ namespace TelbeVex.UnitTests
 			Application.DoEvents();
 		}
 
-		/// <summary>Opens a driver list (filled as it opens) and clicks the driver's entry.</summary>
+		/// <summary>Opens the Transaksi menu (which fills the driver lists) and clicks the driver's entry.</summary>
 		private static void ClickDriver(Indexfrm main, string list, string nama)
 		{
+			ToolStripMenuItem transaksi = FormDriver.Get<ToolStripMenuItem>(main, "mnuTransaksi");
+			transaksi.ShowDropDown();
+			transaksi.HideDropDown();
 			ToolStripMenuItem menu = FormDriver.Get<ToolStripMenuItem>(main, list);
-			menu.ShowDropDown();
-			menu.HideDropDown();
 			foreach (ToolStripItem item in menu.DropDownItems)
 				if (item.Text == nama)
 					item.PerformClick();

@@ -131,32 +131,6 @@ namespace TelbeVex.Data.SqlClient
 		}
 		#endregion
 
-		#region Properties
-		/// <summary>
-		/// Gets the connection string the providers use.
-		/// </summary>
-		public string ConnectionString
-		{
-			get { return _connectionString; }
-		}
-
-		/// <summary>
-		/// Gets whether the commands call stored procedures (true) or run the bodies of procedures.sql as text (false).
-		/// </summary>
-		public bool UseStoredProcedure
-		{
-			get { return _useStoredProcedure; }
-		}
-
-		/// <summary>
-		/// Gets the invariant name of the ADO.NET provider, as configured.
-		/// </summary>
-		public string ProviderInvariantName
-		{
-			get { return _providerInvariantName; }
-		}
-		#endregion
-
 		#region Transactions and commands
 		/// <summary>
 		/// Creates a transaction manager on this provider's database; no transaction is begun yet.

@@ -9,7 +9,7 @@ pg -c "select 1 from pg_database where datname='telbevex'" | grep -q 1 || pg -c 
 PGPASSWORD=telbevex psql -h localhost -U telbevex -d telbevex -v ON_ERROR_STOP=1 -q -f 003_TelbeVexDataSqlClient/sql/schema.sql
 dotnet build TelbeVex.slnx -nologo -v q
 rc=0
-xvfb-run -a mono "$HOME/.nuget/packages/nunit.consolerunner/3.16.3/tools/nunit3-console.exe" \
+xvfb-run -a mono "${NUGET_PACKAGES:-$HOME/.nuget/packages}/nunit.consolerunner/3.16.3/tools/nunit3-console.exe" \
   006_TelbeVexUnitTests/bin/Debug/net48/TelbeVex.UnitTests.dll --result=TestResult.xml --noheader || rc=$?
 python3 - <<'PY'
 import xml.etree.ElementTree as ET

@@ -259,7 +259,7 @@ namespace App_TravelAgentSystem
                 txtidSopir.Text = dataGridViewX1["IdSopir", e.RowIndex].Value.ToString();
                 txtnamasopir.Text = dataGridViewX1["Nama", e.RowIndex].Value.ToString();
                 txtalamat.Text= dataGridViewX1["Alamat", e.RowIndex].Value.ToString();
-                dateTimePicker1.Text= dataGridViewX1["TglLahir", e.RowIndex].Value.ToString();
+                dateTimePicker1.Value = (DateTime)dataGridViewX1["TglLahir", e.RowIndex].Value;
                 txttptlahir.Text = dataGridViewX1["TptLahir", e.RowIndex].Value.ToString();
                 txtnohp.Text = dataGridViewX1["NoHp", e.RowIndex].Value.ToString();
 

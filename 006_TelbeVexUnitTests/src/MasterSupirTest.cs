@@ -31,6 +31,18 @@ namespace TelbeVex.UnitTests
 			TbSopir other = new TbSopir();
 			other.IdSopir = "T-" + Guid.NewGuid().ToString("N").Substring(0, 6);
 			other.Nama = "Andi";
+			other.Alamat = "Jl. Sudirman 5";
+			other.TptLahir = "Bogor";
+			other.TglLahir = new DateTime(1985, 11, 2);
+			other.NoHp = "0819999";
+			using (Bitmap red = new Bitmap(4, 4))
+			using (MemoryStream stream = new MemoryStream())
+			{
+				using (Graphics graphics = Graphics.FromImage(red))
+					graphics.Clear(Color.Red);
+				red.Save(stream, System.Drawing.Imaging.ImageFormat.Png);
+				other.Foto = stream.ToArray();
+			}
 			DataRepository.TbSopirProvider.Insert(null, other);
 			frmsupir form = frmsupir.Instance();
 			string id = null;
@@ -56,10 +68,18 @@ namespace TelbeVex.UnitTests
 					row++;
 				FormDriver.Call(form, "dataGridViewX1_CellClick", grid, new DataGridViewCellEventArgs(0, row));
 				Assert.AreEqual("Andi", Box(form, "txtnamasopir").Text);
+				Assert.AreEqual("Bogor", Box(form, "txttptlahir").Text);
+				Assert.AreEqual("0819999", Box(form, "txtnohp").Text);
+				Assert.AreEqual(other.TglLahir, FormDriver.Get<DateTimePicker>(form, "dateTimePicker1").Value.Date);
+				Bitmap shown = (Bitmap)FormDriver.Get<PictureBox>(form, "pictureBox1").Image;
+				Assert.AreEqual(Color.Red.ToArgb(), shown.GetPixel(0, 0).ToArgb(), "the clicked driver's photo, not the last browsed one");
 				FormDriver.ClickFooter(form, "elRichPanel1", "headerButton5"); // Edit
 				Box(form, "txtnamasopir").Text = "Andi Wijaya";
 				FormDriver.ClickFooter(form, "elRichPanel1", "headerButton4"); // Simpan
-				Assert.AreEqual("Andi Wijaya", DataRepository.TbSopirProvider.GetByIdSopir(null, other.IdSopir).Nama);
+				TbSopir edited = DataRepository.TbSopirProvider.GetByIdSopir(null, other.IdSopir);
+				Assert.AreEqual("Andi Wijaya", edited.Nama);
+				Assert.AreEqual(new object[] { "Bogor", other.TglLahir, "0819999" }, new object[] { edited.TptLahir, edited.TglLahir, edited.NoHp });
+				CollectionAssert.AreEqual(other.Foto, edited.Foto);
 
 				row = 0;
 				while (grid["IdSopir", row].Value.ToString() != id)

@@ -209,13 +209,13 @@ namespace App_TravelAgentSystem
             {
                 BuatKode();
                 // The round trip through text drops the time of day from the stored date.
-                string date = DateTime.Now.ToString("MM/dd/yyyy");
-                DateTime d = DateTime.Parse(date);
+                string date = DateTime.Now.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
+                DateTime d = DateTime.Parse(date, CultureInfo.InvariantCulture);
                 _table.IdPembayaranGaji = txttemp.Text;
                 // The header code is kept in pID because BuatKode_Detil overwrites txttemp for
                 // every detail line.
                 pID = txttemp.Text;
-                _table.Tanggal = DateTime.Parse(date);
+                _table.Tanggal = DateTime.Parse(date, CultureInfo.InvariantCulture);
                 // Doubled quotes keep a name containing an apostrophe inside the SQL string.
                 string sql = "select * from tbsopir where nama = '" + cbosupir.Text.Replace("'", "''") + "'";
                 System.Data.DataSet ds2 = DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);

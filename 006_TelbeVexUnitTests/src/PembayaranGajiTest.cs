@@ -26,7 +26,7 @@ namespace TelbeVex.UnitTests
 			DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
 		}
 
-		[Test]
+		[Test, SetCulture("id-ID")]
 		public void AddsThreeLinesRemovesOneAndSavesHeaderLinesAndTotal()
 		{
 			const string counters = "'Jual','Jualdetil'"; // the code counters the form advances
@@ -63,6 +63,7 @@ namespace TelbeVex.UnitTests
 				DataTable header = Query("select * from tbpengambilangaji where idsopir = '" + sopir.IdSopir + "'");
 				Assert.AreEqual(1, header.Rows.Count);
 				Assert.AreEqual(350000m, header.Rows[0]["totalgaji"]);
+				Assert.AreEqual(DateTime.Today, header.Rows[0]["tanggal"]);
 				DataTable saved = Query("select jenis, debet, kredit from tbpemngambilangajidetil where idpembayarangaji = '"
 					+ header.Rows[0]["idpembayarangaji"] + "' order by nourut");
 				Assert.AreEqual(2, saved.Rows.Count);

@@ -59,7 +59,7 @@ namespace App_TravelAgentSystem
             }
             // The first value is the sort key that the report's "order by nomer" uses. Keep the
             // keys unique and in the order the lines should print.
-            sql = "insert into tblr values (0,'Penjualan Tiket Travel Banyuwangi'," + Penjualan + ",0)";
+            sql = "insert into tblr values (0,'Penjualan Tiket Travel Banyuwangi'," + Penjualan.ToString(System.Globalization.CultureInfo.InvariantCulture) + ",0)";
 
             dsAgen = TelbeVex.Data.DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
 
@@ -75,7 +75,7 @@ namespace App_TravelAgentSystem
             {
                 Penjualan = decimal.Parse(dsAgen.Tables[0].Rows[i]["penjualan"].ToString());
             }
-            sql = "insert into tblr values (1,'Penjualan Tiket Travel Surabaya'," + Penjualan + ",0)";
+            sql = "insert into tblr values (1,'Penjualan Tiket Travel Surabaya'," + Penjualan.ToString(System.Globalization.CultureInfo.InvariantCulture) + ",0)";
 
             dsAgen = TelbeVex.Data.DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
 
@@ -90,7 +90,7 @@ namespace App_TravelAgentSystem
             {
                 Penjualan = decimal.Parse(dsAgen.Tables[0].Rows[i]["penjualan"].ToString());
             }
-            sql = "insert into tblr values (2,'Pengiriman Paket'," + Penjualan + ",0)";
+            sql = "insert into tblr values (2,'Pengiriman Paket'," + Penjualan.ToString(System.Globalization.CultureInfo.InvariantCulture) + ",0)";
 
             dsAgen = TelbeVex.Data.DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
 
@@ -104,7 +104,7 @@ namespace App_TravelAgentSystem
          {
              Penjualan = decimal.Parse(dsAgen.Tables[0].Rows[i]["penjualan"].ToString());
          }
-         sql = "insert into tblr values (3,'Pendapatan Carter'," + Penjualan + ",0)";
+         sql = "insert into tblr values (3,'Pendapatan Carter'," + Penjualan.ToString(System.Globalization.CultureInfo.InvariantCulture) + ",0)";
 
          dsAgen = TelbeVex.Data.DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
          
@@ -118,7 +118,7 @@ namespace App_TravelAgentSystem
          {
              Penjualan = decimal.Parse(dsAgen.Tables[0].Rows[i]["penjualan"].ToString());
          }
-            sql = "insert into tblr values (4,'Pembayaran Gaji Supir',0," + Penjualan + ")";
+            sql = "insert into tblr values (4,'Pembayaran Gaji Supir',0," + Penjualan.ToString(System.Globalization.CultureInfo.InvariantCulture) + ")";
 
             dsAgen = TelbeVex.Data.DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
 
@@ -132,7 +132,7 @@ namespace App_TravelAgentSystem
             {
                 Penjualan = decimal.Parse(dsAgen.Tables[0].Rows[i]["penjualan"].ToString());
             }
-            sql = "insert into tblr values (5,'Biaya Perawatan Armada',0," + Penjualan + ")";
+            sql = "insert into tblr values (5,'Biaya Perawatan Armada',0," + Penjualan.ToString(System.Globalization.CultureInfo.InvariantCulture) + ")";
 
             dsAgen = TelbeVex.Data.DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
 
@@ -148,7 +148,7 @@ namespace App_TravelAgentSystem
                 Penjualan = decimal.Parse(dsAgen.Tables[0].Rows[i]["penjualan"].ToString());
             }
 
-            sql = "insert into tblr values (6,'Pengeluaran Rutin (TOL, Parkir, UM,BBM Sby, dll)',0," + Penjualan + ")";
+            sql = "insert into tblr values (6,'Pengeluaran Rutin (TOL, Parkir, UM,BBM Sby, dll)',0," + Penjualan.ToString(System.Globalization.CultureInfo.InvariantCulture) + ")";
 
             dsAgen = TelbeVex.Data.DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
              
@@ -166,7 +166,7 @@ namespace App_TravelAgentSystem
            
             
 
-            sql = "insert into tblr values (7,'Biaya Lain - Lain',0," + Penjualan + ")";
+            sql = "insert into tblr values (7,'Biaya Lain - Lain',0," + Penjualan.ToString(System.Globalization.CultureInfo.InvariantCulture) + ")";
 
             dsAgen = TelbeVex.Data.DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
             
@@ -180,7 +180,7 @@ namespace App_TravelAgentSystem
             {
                 Penjualan = decimal.Parse(dsAgen.Tables[0].Rows[i]["penjualan"].ToString());   
             }
-            sql = "insert into tblr values (8,'Tagihan BBM',0," + Penjualan + ")";
+            sql = "insert into tblr values (8,'Tagihan BBM',0," + Penjualan.ToString(System.Globalization.CultureInfo.InvariantCulture) + ")";
 
             dsAgen = TelbeVex.Data.DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
 //Tagihan Rumah Makan
@@ -194,7 +194,7 @@ namespace App_TravelAgentSystem
                 Penjualan = decimal.Parse(dsAgen.Tables[0].Rows[i]["penjualan"].ToString());
             }
            
-            sql = "insert into tblr values (9,'Tagihan Rumah Makan',0," + Penjualan + ")";
+            sql = "insert into tblr values (9,'Tagihan Rumah Makan',0," + Penjualan.ToString(System.Globalization.CultureInfo.InvariantCulture) + ")";
 
             dsAgen = TelbeVex.Data.DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);  
 
@@ -212,7 +212,7 @@ namespace App_TravelAgentSystem
             
             // Keys 91–95 sort after 9. That keeps these lines below the earlier expenses when the
             // report orders by nomer.
-            sql = "insert into tblr values (91,'Gaji Admin',0," + Penjualan + ")";
+            sql = "insert into tblr values (91,'Gaji Admin',0," + Penjualan.ToString(System.Globalization.CultureInfo.InvariantCulture) + ")";
 
             dsAgen = TelbeVex.Data.DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
 
@@ -226,7 +226,7 @@ namespace App_TravelAgentSystem
             {
                 Penjualan = decimal.Parse(dsAgen.Tables[0].Rows[i]["penjualan"].ToString());     
             }
-            sql = "insert into tblr values (92,'Gaji P. Budi',0," + Penjualan + ")";
+            sql = "insert into tblr values (92,'Gaji P. Budi',0," + Penjualan.ToString(System.Globalization.CultureInfo.InvariantCulture) + ")";
 
             dsAgen = TelbeVex.Data.DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
 
@@ -241,7 +241,7 @@ namespace App_TravelAgentSystem
                 Penjualan = decimal.Parse(dsAgen.Tables[0].Rows[i]["penjualan"].ToString());
             }
            
-            sql = "insert into tblr values (93,'Cicilan Mobil',0," + Penjualan + ")";
+            sql = "insert into tblr values (93,'Cicilan Mobil',0," + Penjualan.ToString(System.Globalization.CultureInfo.InvariantCulture) + ")";
 
             dsAgen = TelbeVex.Data.DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
 
@@ -257,7 +257,7 @@ namespace App_TravelAgentSystem
             }
            
             // Cash balances go in the income column, and their keys put them last in the report.
-            sql = "insert into tblr values (94,'Sisa Kas Ditangan'," + Penjualan + ",0)";
+            sql = "insert into tblr values (94,'Sisa Kas Ditangan'," + Penjualan.ToString(System.Globalization.CultureInfo.InvariantCulture) + ",0)";
 
             dsAgen = TelbeVex.Data.DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
 
@@ -272,7 +272,7 @@ namespace App_TravelAgentSystem
                 Penjualan = decimal.Parse(dsAgen.Tables[0].Rows[i]["penjualan"].ToString());
             }
             
-            sql = "insert into tblr values (95,'Sisa Kas DIbank'," + Penjualan + ",0)";
+            sql = "insert into tblr values (95,'Sisa Kas DIbank'," + Penjualan.ToString(System.Globalization.CultureInfo.InvariantCulture) + ",0)";
             dsAgen = TelbeVex.Data.DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
             
         }

@@ -19,7 +19,7 @@ namespace TelbeVex.UnitTests
 			DataRepository.Provider.ExecuteDataSet(CommandType.Text, sql);
 		}
 
-		[Test]
+		[Test, SetCulture("id-ID")]
 		public void CetakFillsTblrWithThePeriodsSumsAndShowsTheReport()
 		{
 			// March 1999, days 1 to 10; a row on 5 April lies outside (a day/month swap would take it in).
@@ -36,7 +36,7 @@ namespace TelbeVex.UnitTests
 				+ "insert into tbkasditangan(idtransaksi,tanggal,debet,kredit,keterangan) values ('LRT-K1','1999-03-02',500000,0,'Setoran'),"
 				+ "('LRT-K2','1999-03-03',0,30000,'Tagihan BBM'),('LRT-K3','1999-03-03',0,20000,'Tagihan Rumah Makan'),('LRT-K4','1999-03-04',0,100000,'Gaji Admin'),"
 				+ "('LRT-K5','1999-03-04',0,75000,'Gaji P.Budi'),('LRT-K6','1999-03-04',0,200000,'Cicilan Mobil'),('LRT-K7','1999-04-05',999,0,'Setoran');"
-				+ "insert into tbkasdibank(idtransaksi,tanggal,debet,kredit,keterangan) values ('LRT-B1','1999-03-02',1000000,0,'Setor'),('LRT-B2','1999-03-09',0,250000,'Tarik');");
+				+ "insert into tbkasdibank(idtransaksi,tanggal,debet,kredit,keterangan) values ('LRT-B1','1999-03-02',1000000,0,'Setor'),('LRT-B2','1999-03-09',0,250000.50,'Tarik');");
 			frmlr form = new frmlr();
 			frmreport report = null;
 			try
@@ -55,7 +55,7 @@ namespace TelbeVex.UnitTests
 				decimal[,] expected = {
 					{ 0, 150000, 0 }, { 1, 80000, 0 }, { 2, 90000, 0 }, { 3, 300000, 0 }, { 4, 0, 40000 },
 					{ 5, 0, 25000 }, { 6, 0, 30000 }, { 7, 0, 15000 }, { 8, 0, 30000 }, { 9, 0, 20000 },
-					{ 91, 0, 100000 }, { 92, 0, 75000 }, { 93, 0, 200000 }, { 94, 75000, 0 }, { 95, 750000, 0 } };
+					{ 91, 0, 100000 }, { 92, 0, 75000 }, { 93, 0, 200000 }, { 94, 75000, 0 }, { 95, 749999.50m, 0 } };
 				DataTable rows = (DataTable)FormDriver.Get<DataGridView>(report, "dataGridView1").DataSource;
 				Assert.AreEqual(expected.GetLength(0), rows.Rows.Count);
 				for (int i = 0; i < rows.Rows.Count; i++)

@@ -50,7 +50,7 @@ namespace App_TravelAgentSystem
             {
                 TSP.Idtrx = txttemp.Text;
                 TSP.IdSopir = txtidsupir.Text;
-                TSP.Tgl = DateTime.Parse(DateTime.Now.ToString("MM/dd/yyyy"));
+                TSP.Tgl = DateTime.Today;
                 TSP.Nama = txtnamasupir.Text;
                 TSP.D = 0;
                 TSP.K = decimal.Parse(txtpenarikan.Text);
@@ -66,17 +66,17 @@ namespace App_TravelAgentSystem
                
                 TSPService.Insert(TSP);
             }
-            catch { } 
+            catch { throw; } 
 
             TbKasDitanganService TerimadanService = new TbKasDitanganService();
             TbKasDitangan Terimadan = new TbKasDitangan();
 
-            // Each insert has its own try, so the cash entry is attempted whatever happened to the
-            // salary entry.
+            // Each insert has its own try; the cash entry is attempted only after the salary entry
+            // is saved, and the salary entry is removed again if the cash entry fails.
             try
             {
                 Terimadan.Idtransaksi = txttemp.Text;
-                Terimadan.Tanggal = DateTime.Parse(DateTime.Now.ToString("MM/dd/yyyy"));
+                Terimadan.Tanggal = DateTime.Today;
                 Terimadan.Debet = 0;
                 Terimadan.Kredit = decimal.Parse(txtpenarikan.Text);
                 if (pKeterangan == "Bon")
@@ -89,7 +89,11 @@ namespace App_TravelAgentSystem
                 }
                 TerimadanService.Insert(Terimadan);
             }
-            catch { }
+            catch
+            {
+                TSPService.Delete(TSP);
+                throw;
+            }
 
         }
 
@@ -127,7 +131,15 @@ namespace App_TravelAgentSystem
                 if (!ix.sntpClient1.QueryServerAsync())
                     return;
             
-                    SimpanData();
+                    try
+                    {
+                        SimpanData();
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show(ex.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                     MessageBox.Show("Data Telah Disimpan", "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
                 

@@ -46,7 +46,7 @@ namespace TelbeVex.UnitTests
 			}
 		}
 
-		[Test]
+		[Test, SetCulture("id-ID")]
 		public void ShowsTheUnpaidBalanceAndSavesWithdrawalAndBon()
 		{
 			const string counter = "Penarikan"; // the code counter the form advances
@@ -60,14 +60,18 @@ namespace TelbeVex.UnitTests
 			{
 				Run("insert into tbgajisupir(idtrx, idsopir, d, k) values ('G1-' || " + id + ", " + id + ", 500000, 0), ('G2-' || " + id + ", " + id
 					+ ", 250000, 0), ('G3-' || " + id + ", " + id + ", 0, 200000)");
+				FormDriver.Messages.Clear();
+				Withdraw(sopir, "Gaji", "550000", ""); // no amount: nothing is saved, and the form says so
+				Assert.AreEqual(1, FormDriver.Messages.Count);
+				Assert.AreNotEqual("Data Telah Disimpan", FormDriver.Messages[0]);
 				Withdraw(sopir, "Gaji", "550000", "100000");
 				Withdraw(sopir, "Bon", "450000", "50000");
 
-				DataTable saved = Query("select g.refrensi, g.d, g.k, c.keterangan, c.kredit from tbgajisupir g join tbkasditangan c on c.idtransaksi = g.idtrx"
+				DataTable saved = Query("select g.refrensi, g.d, g.k, c.keterangan, c.kredit, g.tgl, c.tanggal from tbgajisupir g join tbkasditangan c on c.idtransaksi = g.idtrx"
 					+ " where g.idsopir = " + id + " order by g.k desc");
 				Assert.AreEqual(2, saved.Rows.Count);
-				CollectionAssert.AreEqual(new object[] { "Penarikan Gaji", 0m, 100000m, "Penarikan Gaji", 100000m }, saved.Rows[0].ItemArray);
-				CollectionAssert.AreEqual(new object[] { "Bon Supir", 0m, 50000m, "Bon Supir", 50000m }, saved.Rows[1].ItemArray);
+				CollectionAssert.AreEqual(new object[] { "Penarikan Gaji", 0m, 100000m, "Penarikan Gaji", 100000m, DateTime.Today, DateTime.Today }, saved.Rows[0].ItemArray);
+				CollectionAssert.AreEqual(new object[] { "Bon Supir", 0m, 50000m, "Bon Supir", 50000m, DateTime.Today, DateTime.Today }, saved.Rows[1].ItemArray);
 			}
 			finally
 			{

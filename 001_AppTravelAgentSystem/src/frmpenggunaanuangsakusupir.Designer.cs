@@ -1027,6 +1027,7 @@ namespace App_TravelAgentSystem
                 dp.Lain = decimal.Parse(txtlain2.Text);
                 dp.GajiSupir = decimal.Parse(txtgajisupir.Text);
                 dp.GajiAsisten = decimal.Parse(txtgajiasisten.Text);
+                dp.KodeAsisten = null;
                 if (txtgajiasisten.Text != "0")
                 {
                     TelbeVex.Servise.TbSopirService sps = new TelbeVex.Servise.TbSopirService();
@@ -1048,9 +1049,9 @@ namespace App_TravelAgentSystem
                     TelbeVex.Entities.TbKasDitangan UangKotor = new TelbeVex.Entities.TbKasDitangan();
                     UangKotor.Idtransaksi = "S-" + txtiduangsaku.Text;
                     UangKotor.Keterangan = "Sisa Uang Saku Sopir";
-                    UangKotor.Debet = int.Parse(sisa.ToString());
+                    UangKotor.Debet = sisa;
                     UangKotor.Kredit = 0;
-                    UangKotor.Tanggal = DateTime.Parse(DateTime.Now.ToString("MM/dd/yyyy"));
+                    UangKotor.Tanggal = DateTime.Today;
                     Uangkotor.Insert(UangKotor);
                 }
                 catch
@@ -1186,7 +1187,7 @@ namespace App_TravelAgentSystem
             c += " dbo.TBUangSakuDetil.GajiAsisten, dbo.TBUangSakuDetil.Keterangan";
             c +=" FROM         dbo.TBUangSakuDetil INNER JOIN";
             c +=" dbo.TBUangSaku ON dbo.TBUangSakuDetil.IDUangsaku = dbo.TBUangSaku.IDUangsaku";
-            c +=" where dbo.TBUangSaku.tgl_trx between '" + dateTimePicker1.Value.ToString("dd-MMM-yyyy") + "' and '" + dateTimePicker2.Value.ToString("dd-MMM-yyyy") + "'";
+            c +=" where dbo.TBUangSaku.tgl_trx between '" + dateTimePicker1.Value.ToString("dd-MMM-yyyy", System.Globalization.CultureInfo.InvariantCulture) + "' and '" + dateTimePicker2.Value.ToString("dd-MMM-yyyy", System.Globalization.CultureInfo.InvariantCulture) + "'";
 
 
             App_TravelAgentSystem.frmreport .lembar = "Periode Tgl : " + dateTimePicker1.Value.ToString("dd-MMM-yyyy") + " s/d " + dateTimePicker2.Value.ToString("dd-MMM-yyyy");
@@ -1196,7 +1197,7 @@ namespace App_TravelAgentSystem
 
         private void elButton1_Click(object sender, EventArgs e)
         {
-            string query = "SELECT * from  TBUangSakuDetil where IDUangsaku in (select IDUangsaku from tbuangsaku where tgl_trx between '" + dateTimePicker1.Value.ToString("dd-MMM-yyyy") + "' and '" + dateTimePicker2.Value.ToString("dd-MMM-yyyy") + "')";
+            string query = "SELECT * from  TBUangSakuDetil where IDUangsaku in (select IDUangsaku from tbuangsaku where tgl_trx between '" + dateTimePicker1.Value.ToString("dd-MMM-yyyy", System.Globalization.CultureInfo.InvariantCulture) + "' and '" + dateTimePicker2.Value.ToString("dd-MMM-yyyy", System.Globalization.CultureInfo.InvariantCulture) + "')";
 
 
             DST queri = new DST();

@@ -35,7 +35,7 @@ namespace TelbeVex.UnitTests
 			return -1;
 		}
 
-		[Test]
+		[Test, SetCulture("id-ID")]
 		public void ListsTheOpenAllowanceSavesItsDetailSearchesAndPrints()
 		{
 			const string counter = "rincian"; // the code counter the form advances
@@ -44,9 +44,10 @@ namespace TelbeVex.UnitTests
 			sopir.IdSopir = "T-" + Guid.NewGuid().ToString("N").Substring(0, 6);
 			sopir.Nama = "Saku " + sopir.IdSopir;
 			DataRepository.TbSopirProvider.Insert(null, sopir);
-			string id = "U" + sopir.IdSopir;
+			string id = "U" + sopir.IdSopir, id2 = "V" + sopir.IdSopir;
 			Run("insert into tbuangsaku(iduangsaku, idsopir, namasupir, platnomer, tgl_trx, nominal, jml_penumpang_b, rincian)"
-				+ " values ('" + id + "', '" + sopir.IdSopir + "', '" + sopir.Nama + "', 'P 1 T', '1998-06-15', 1000000, 8, 'No')");
+				+ " values ('" + id + "', '" + sopir.IdSopir + "', '" + sopir.Nama + "', 'P 1 T', '1998-05-15', 1000000, 8, 'No'),"
+				+ " ('" + id2 + "', '" + sopir.IdSopir + "', '" + sopir.Nama + "', 'P 1 T', '1998-07-15', 1000000, 8, 'No')");
 			frmpenggunaanuangsakusupir form = frmpenggunaanuangsakusupir.Instance();
 			frmreport report = null;
 			try
@@ -79,9 +80,20 @@ namespace TelbeVex.UnitTests
 				CollectionAssert.AreEqual(new object[] { 50000m, 200000m, 50000m, sopir.IdSopir, "Yes", 6, 400000m, "Sisa Uang Saku Sopir" }, saved.Rows[0].ItemArray);
 				Assert.AreEqual(-1, RowOf(open, "iduangsaku", id), "the allowance is no longer open");
 
+				// The next allowance, saved with no assistant's wage, keeps no assistant.
+				row = RowOf(open, "iduangsaku", id2);
+				open.CurrentCell = open[0, row];
+				FormDriver.Call(form, "dataGridViewX2_CellClick", open, new DataGridViewCellEventArgs(0, row));
+				FormDriver.ClickFooter(form, "elRichPanel3", "headerButton5"); // Tambah
+				boxes[9, 1] = "0"; // txtgajiasisten
+				for (int i = 0; i < boxes.GetLength(0); i++)
+					FormDriver.Get<ELEntryBox>(form, boxes[i, 0]).Text = boxes[i, 1];
+				FormDriver.ClickFooter(form, "elRichPanel3", "headerButton4"); // Simpan
+				Assert.AreEqual(DBNull.Value, Query("select kodeasisten from tbuangsakudetil where iduangsaku = '" + id2 + "'").Rows[0][0]);
+
 				// Search and print by the allowance's dates.
-				FormDriver.Get<DateTimePicker>(form, "dateTimePicker1").Value = new DateTime(1998, 6, 1);
-				FormDriver.Get<DateTimePicker>(form, "dateTimePicker2").Value = new DateTime(1998, 6, 30);
+				FormDriver.Get<DateTimePicker>(form, "dateTimePicker1").Value = new DateTime(1998, 5, 1);
+				FormDriver.Get<DateTimePicker>(form, "dateTimePicker2").Value = new DateTime(1998, 5, 31);
 				FormDriver.Call(form, "elButton1_Click", null, EventArgs.Empty); // Search
 				DataTable found = (DataTable)FormDriver.Get<DataGridView>(form, "dataGridViewX1").DataSource;
 				Assert.AreEqual(1, found.Rows.Count);
@@ -91,7 +103,7 @@ namespace TelbeVex.UnitTests
 					if (shown is frmreport)
 						report = (frmreport)shown;
 				Assert.IsNotNull(report, "the report view opens");
-				Assert.AreEqual("Periode Tgl : 01-Jun-1998 s/d 30-Jun-1998", FormDriver.Get<Label>(report, "lblLembar").Text);
+				Assert.AreEqual("Periode Tgl : 01-Mei-1998 s/d 31-Mei-1998", FormDriver.Get<Label>(report, "lblLembar").Text);
 				DataTable printed = (DataTable)FormDriver.Get<DataGridView>(report, "dataGridView1").DataSource;
 				Assert.AreEqual(1, printed.Rows.Count);
 				Assert.AreEqual("Trip", printed.Rows[0]["keterangan"]);
@@ -101,8 +113,8 @@ namespace TelbeVex.UnitTests
 				if (report != null)
 					report.Close();
 				form.Close();
-				Run("delete from tbkasditangan where idtransaksi = 'S-" + id + "'; delete from tbuangsakudetil where iduangsaku = '" + id + "';"
-					+ "delete from tbuangsaku where iduangsaku = '" + id + "'; delete from tbidgenerator where \"Table Nama\" = '" + counter + "'");
+				Run("delete from tbkasditangan where idtransaksi in ('S-" + id + "', 'S-" + id2 + "'); delete from tbuangsakudetil where iduangsaku in ('" + id + "', '" + id2 + "');"
+					+ "delete from tbuangsaku where iduangsaku in ('" + id + "', '" + id2 + "'); delete from tbidgenerator where \"Table Nama\" = '" + counter + "'");
 				foreach (DataRow counterRow in counterBefore.Rows)
 					Run("insert into tbidgenerator values (" + counterRow[0] + ", '" + counterRow[1] + "')");
 				DataRepository.TbSopirProvider.Delete(null, sopir.IdSopir);

@@ -210,9 +210,8 @@ namespace App_TravelAgentSystem
                         dp.Nama = txtnamasopir.Text;
                         dp.Alamat = txtalamat.Text;
                         dp.TptLahir = txttptlahir.Text;
-                        // Formatting to a date-only string and parsing it back drops the time of
-                        // day from the picker value.
-                        dp.TglLahir = DateTime.Parse(dateTimePicker1.Value.ToString("MM/dd/yyyy"));
+                        // Taking only the date part drops the time of day from the picker value.
+                        dp.TglLahir = dateTimePicker1.Value.Date;
                         dp.NoHp = txtnohp.Text;
                         // The photo saved is whatever ClsSetting.sBarrImg holds at this moment,
                         // not the picture box itself.
@@ -238,7 +237,7 @@ namespace App_TravelAgentSystem
                     dp.Nama = txtnamasopir.Text;
                     dp.Alamat = txtalamat.Text;
                     dp.TptLahir = txttptlahir.Text;
-                    dp.TglLahir = DateTime.Parse(dateTimePicker1.Value.ToString("MM/dd/yyyy"));
+                    dp.TglLahir = dateTimePicker1.Value.Date;
                     dp.NoHp = txtnohp.Text;
                     dp.Foto = ClsSetting.sBarrImg;
 

@@ -22,7 +22,7 @@ namespace TelbeVex.UnitTests
 			return FormDriver.Get<ELEntryBox>(form, name);
 		}
 
-		[Test]
+		[Test, SetCulture("id-ID")]
 		public void AddsADriverWithPhotoEditsAnotherAndShowsTheClickedOne()
 		{
 			string photo = Path.Combine(Path.GetTempPath(), "sopir-test.png");

@@ -763,7 +763,7 @@ namespace TelbeVex.Data.SqlClient
 		/// <param name="entities">List<TbCarter> to insert.</param>
 		public override void BulkInsert(TransactionManager transactionManager, TList<TbCarter> entities)
 		{
-			// SqlBulkCopy is not disposed in this method.
+			// SqlBulkCopy is closed after the write in this method.
 			SqlClientTypes.SqlBulkCopy bulkCopy = null;
 			
 			// The caller's connection and transaction are used only when the manager is open.
@@ -961,7 +961,14 @@ namespace TelbeVex.Data.SqlClient
 			
 			
 			// write the data in the "dataTable"
-			bulkCopy.WriteToServer(dataTable); 
+			try
+			{
+				bulkCopy.WriteToServer(dataTable); 
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			// Changes are accepted only after WriteToServer returns. If the copy throws, every
 			// entity keeps its Added state and can be sent again.
 			foreach (TbCarter entity in entities)

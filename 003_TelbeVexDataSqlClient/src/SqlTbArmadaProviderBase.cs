@@ -619,7 +619,14 @@ namespace TelbeVex.Data.SqlClient
 			
 			// All rows are sent in one call; if it throws, no entity is accepted, so the list
 			// still shows them as Added.
-			sqlBulkCopy.WriteToServer(dataTable);
+			try
+			{
+				sqlBulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				sqlBulkCopy.Close();
+			}
 			
 			// After the inserts we need to loop through and mark the entities as not dirty 
 			foreach (TbArmada entity in entities)

@@ -528,7 +528,14 @@ namespace TelbeVex.Data.SqlClient
 				}
 			}	
 			
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Changes are accepted only after WriteToServer returns. If the copy throws, the
 			// entities remain Added and can be retried.

@@ -610,7 +610,14 @@ namespace TelbeVex.Data.SqlClient
             }// end foreach
 
             // Write from the source to the destination.
-            bulkCopy.WriteToServer(dataTable);
+            try
+            {
+                bulkCopy.WriteToServer(dataTable);
+            }
+            finally
+            {
+                bulkCopy.Close();
+            }
 			
 			// Sync TList With Database
 			foreach(TelbeVex.Entities.TbGajiSupir entity in entities)

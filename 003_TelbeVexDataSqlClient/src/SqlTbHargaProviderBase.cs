@@ -537,7 +537,14 @@ namespace TelbeVex.Data.SqlClient
 			}
 			
             // All rows are sent in one call; if it throws, no entity has had its changes accepted.
-            bulkCopy.WriteToServer(dataTable);
+            try
+            {
+                bulkCopy.WriteToServer(dataTable);
+            }
+            finally
+            {
+                bulkCopy.Close();
+            }
 
 			// Changes are accepted only after the write succeeds, and again only for the Added
 			// entities that were sent.

@@ -580,7 +580,14 @@ namespace TelbeVex.Data.SqlClient
 			
 			// If this throws, the AcceptChanges loop never runs, and the entities stay Added. An
 			// empty or all-unchanged list writes an empty table.
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// With BulkInsert, the Inserting procedures are not called for each row,
 			// so the inserted items are accepted here.

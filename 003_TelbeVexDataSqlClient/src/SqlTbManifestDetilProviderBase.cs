@@ -705,7 +705,14 @@ namespace TelbeVex.Data.SqlClient
 			
 			// The whole staging table is sent in one call. When it throws, the loop below never
 			// runs and every entity keeps its Added state.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Accepting changes only after a successful copy makes a repeated call skip the rows
 			// already written.

@@ -757,7 +757,14 @@ namespace TelbeVex.Data.SqlClient
 
 			// All rows go in one call; if it throws, no entity below is marked accepted, so the
 			// caller can retry.
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// The state is checked again so only the rows that were actually sent are accepted.
 			foreach (TbManifest entity in entities)

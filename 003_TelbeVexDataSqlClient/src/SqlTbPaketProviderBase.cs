@@ -177,7 +177,7 @@ namespace TelbeVex.Data.SqlClient
 
 			// now create an array of the values in the incoming string,
 			// so now we have something like: a = ? | b = ? | c = ?
-			string[] whereParameters = whereClause.ToLower().Split('|');
+			string[] whereParameters = whereClause.ToLower().Split(new char[] {'|'}, StringSplitOptions.RemoveEmptyEntries);
 
 			// we are going to loop thru each of the array items
 			// then we will know which parameter we need to send to the SQL
@@ -691,7 +691,14 @@ namespace TelbeVex.Data.SqlClient
 			
 			// The write happens before any state changes, so if it throws, every entity stays
 			// Added and the same list can be sent again.
-			bulkCopy.WriteToServer(schemaTable);
+			try
+			{
+				bulkCopy.WriteToServer(schemaTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
   			foreach (TbPaket entity in entities)
 			{

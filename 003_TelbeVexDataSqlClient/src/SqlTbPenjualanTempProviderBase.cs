@@ -712,7 +712,14 @@ namespace TelbeVex.Data.SqlClient
 			
 			// All rows go in one write. If it throws, the loop below does not run, and every
 			// entity keeps its Added state.
-			bulkcopy.WriteToServer(dataTable);
+			try
+			{
+				bulkcopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkcopy.Close();
+			}
 			
 			// The second pass uses the same Added filter as the first. That way only entities that
 			// were actually copied are marked unchanged. An empty or all-skipped list still calls

@@ -603,7 +603,14 @@ namespace TelbeVex.Data.SqlClient
              
             // All rows go in one WriteToServer call; if it throws, no entity reaches the loop
             // below and all keep their Added state.
-            bulkCopy.WriteToServer(dataTable);
+            try
+            {
+                bulkCopy.WriteToServer(dataTable);
+            }
+            finally
+            {
+                bulkCopy.Close();
+            }
             
             // Added entities are accepted only after the copy succeeds, which clears their Added
             // state so a later BulkInsert does not copy them again.

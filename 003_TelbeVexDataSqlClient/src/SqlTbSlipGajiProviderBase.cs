@@ -731,7 +731,14 @@ namespace TelbeVex.Data.SqlClient
 
 			// All rows go in one write. If it throws, the loop below never runs and no entity has
 			// its changes accepted.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// The same Added filter picks the same entities that were copied, so only those are
 			// marked unchanged.

@@ -650,7 +650,14 @@ namespace TelbeVex.Data.SqlClient
 					dataTable.Rows.Add(row);
 				}
 				// All rows go in one call; if it fails, no entity is marked accepted below.
-				bulkCopy.WriteToServer(dataTable);
+				try
+				{
+					bulkCopy.WriteToServer(dataTable);
+				}
+				finally
+				{
+					bulkCopy.Close();
+				}
 				
 				// Accepting changes only after the write succeeds keeps unsent entities in the
 				// Added state so a retry picks them up again.

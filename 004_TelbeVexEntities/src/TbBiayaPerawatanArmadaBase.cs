@@ -625,10 +625,10 @@ namespace TelbeVex.Entities
 
 		public override int GetHashCode()
 		{
-			// Idtrx is dereferenced directly and throws when it is null; the other fields fall
-			// back to the empty string. The hash depends on mutable fields, so an entity that is
+			// Idtrx and the other fields fall back to the empty string when they are null.
+			// The hash depends on mutable fields, so an entity that is
 			// edited while it is a key in a hashed collection cannot be found there again.
-			return (Idtrx.GetHashCode() ^ (this.PlatNomer == null ? string.Empty : this.PlatNomer.ToString()).GetHashCode() ^ (this.TglTrx == null ? string.Empty : this.TglTrx.ToString()).GetHashCode() ^ (this.Keterangan == null ? string.Empty : this.Keterangan.ToString()).GetHashCode() ^ (this.Nominal == null ? string.Empty : this.Nominal.ToString()).GetHashCode() ^ (this.Penerima == null ? string.Empty : this.Penerima.ToString()).GetHashCode());
+			return ((this.Idtrx == null ? string.Empty : this.Idtrx).GetHashCode() ^ (this.PlatNomer == null ? string.Empty : this.PlatNomer.ToString()).GetHashCode() ^ (this.TglTrx == null ? string.Empty : this.TglTrx.ToString()).GetHashCode() ^ (this.Keterangan == null ? string.Empty : this.Keterangan.ToString()).GetHashCode() ^ (this.Nominal == null ? string.Empty : this.Nominal.ToString()).GetHashCode() ^ (this.Penerima == null ? string.Empty : this.Penerima.ToString()).GetHashCode());
 		}
 
 		/// <summary>

@@ -92,8 +92,8 @@ namespace TelbeVex.Entities
 		
 		private TbHargaEntityData entityData;
 		/// <summary>
-		/// Null until AcceptChanges runs; IsPropertyChanged and HasDataChanged read it without a
-		/// null check.
+		/// Null until AcceptChanges runs; until then IsPropertyChanged reports no change and
+		/// HasDataChanged reports a change.
 		/// </summary>
 		private TbHargaEntityData _originalData;
 		//cached state
@@ -573,11 +573,11 @@ namespace TelbeVex.Entities
 		/// <returns>Whether the value of the indicated column has changed</returns>
 		public bool IsPropertyChanged(TbHargaColumn column)
 		{	
+			if (_originalData == null)
+				return false;
 			switch (column)
 			{
 		        case TbHargaColumn.Tujuan:
-		        	// Needs an accepted original; before AcceptChanges _originalData is null and
-		        	// this throws.
 		        	return (this.entityData.Tujuan != this._originalData.Tujuan);
 		        case TbHargaColumn.Harga:
 		        	return (this.entityData.Harga != this._originalData.Harga);
@@ -610,9 +610,10 @@ namespace TelbeVex.Entities
 		///</returns>
 		public bool HasDataChanged()
 		{
+			if (_originalData == null)
+				return true;
 			
 			bool _hasDataChanged = false;
-			// Like IsPropertyChanged, this needs AcceptChanges to have run first.
 			_hasDataChanged = _hasDataChanged || (entityData.Tujuan != _originalData.Tujuan);
 			_hasDataChanged = _hasDataChanged || (entityData.Harga != _originalData.Harga);
 			return _hasDataChanged;
@@ -727,8 +728,8 @@ namespace TelbeVex.Entities
 		///</summary>
 		public override int GetHashCode()
 		{
-			// Tujuan must not be null here; with a null Tujuan this throws.
-			return this.Tujuan.GetHashCode()^this.Harga.GetHashCode();
+			// A null Tujuan contributes zero to the hash.
+			return (this.Tujuan == null ? 0 : this.Tujuan.GetHashCode())^this.Harga.GetHashCode();
 		}
 		
 		public virtual bool Equals(TbHargaBase toObject)

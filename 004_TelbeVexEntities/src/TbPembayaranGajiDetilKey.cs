@@ -524,6 +524,8 @@ namespace TelbeVex.Entities
 		/// <seealso cref="TbJenisPenumpangColumn"/>
 		public bool IsPropertyChanged(TbJenisPenumpangColumn column)
 		{
+			if (_originalData == null)
+				return false;
 			switch( column )
 			{
 				case TbJenisPenumpangColumn.Jenis:
@@ -557,6 +559,8 @@ namespace TelbeVex.Entities
 		/// </returns>
 		public bool HasDataChanged()
 		{
+			if (_originalData == null)
+				return true;
 			bool result = false;
 			result = result || entityData.Jenis != _originalData.Jenis;
 			result = result || entityData.Persentase != _originalData.Persentase;

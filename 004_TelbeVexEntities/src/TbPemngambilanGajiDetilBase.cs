@@ -775,7 +775,7 @@ namespace TelbeVex.Entities
 		{
 			// Each field is hashed and the results are XORed, with a null mapped to the empty
 			// string. The same seven fields are used as in ValueEquals.
-			return (this.IdPembayaranGaji == null ? string.Empty : this.IdPembayaranGaji.ToString()).GetHashCode() ^ this.IdPembayaranGajiDetil.GetHashCode() ^ (!this.NoUrut.HasValue ? string.Empty : this.NoUrut.ToString()).GetHashCode() ^ (this.Jenis == null ? string.Empty : this.Jenis.ToString()).GetHashCode() ^ (this.Keterangan == null ? string.Empty : this.Keterangan.ToString()).GetHashCode() ^ (!this.Debet.HasValue ? string.Empty : this.Debet.ToString()).GetHashCode() ^ (!this.Kredit.HasValue ? string.Empty : this.Kredit.ToString()).GetHashCode();
+			return (this.IdPembayaranGaji == null ? string.Empty : this.IdPembayaranGaji.ToString()).GetHashCode() ^ (this.IdPembayaranGajiDetil == null ? string.Empty : this.IdPembayaranGajiDetil).GetHashCode() ^ (!this.NoUrut.HasValue ? string.Empty : this.NoUrut.ToString()).GetHashCode() ^ (this.Jenis == null ? string.Empty : this.Jenis.ToString()).GetHashCode() ^ (this.Keterangan == null ? string.Empty : this.Keterangan.ToString()).GetHashCode() ^ (!this.Debet.HasValue ? string.Empty : this.Debet.ToString()).GetHashCode() ^ (!this.Kredit.HasValue ? string.Empty : this.Kredit.ToString()).GetHashCode();
 		}
 
 		/// <summary>

@@ -8,9 +8,9 @@ namespace TelbeVex.Entities
 	public class TbPemngambilanGajiDetilComparer : IComparer<TbPemngambilanGajiDetil> {
 
 		/// <summary>
-		/// Without an explicit column, sorting uses the enum's zero-valued member.
+		/// Without an explicit column, sorting uses the first column, IdPembayaranGaji.
 		/// </summary>
-		private TbPemngambilanGajiDetilColumn whichComparison = default(TbPemngambilanGajiDetilColumn);
+		private TbPemngambilanGajiDetilColumn whichComparison = TbPemngambilanGajiDetilColumn.IdPembayaranGaji;
 
 		/// <summary>
 		/// Create a default TbPemngambilanGajiDetilComparer object that sorts on the

@@ -249,11 +249,11 @@ namespace TelbeVex.Data.SqlClient
 			whereClause = whereClause.Replace(" AND ", "|").Replace(" OR ", "|");
 			// The values are lowered together with the column names, so string filters are sent in
 			// lower case.
-			string[] parts = whereClause.ToLower().Split('|');
+			string[] parts = whereClause.ToLower().Split(new char[] {'|'}, StringSplitOptions.RemoveEmptyEntries);
 			
 			// Every part must match one of the column prefixes below, or an ArgumentException is
-			// thrown. An empty where clause gives one empty part, which matches nothing and
-			// throws. If a column appears twice, the later part wins.
+			// thrown. An empty where clause gives no parts, so no filter is set. If a column
+			// appears twice, the later part wins.
 			foreach (string s in parts)
 			{
 				// The prefix must be followed by a space or '=', so a longer column name that

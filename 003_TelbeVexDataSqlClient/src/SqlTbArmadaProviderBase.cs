@@ -176,7 +176,7 @@ namespace TelbeVex.Data.SqlClient
 			// Lowercasing happens after splitting on the operators, so the column prefixes below
 			// must be written in lowercase, and the values passed as parameters are lowercased
 			// too.
-			string[] clauses = whereClause.ToLower().Split('|');
+			string[] clauses = whereClause.ToLower().Split(new char[] {'|'}, StringSplitOptions.RemoveEmptyEntries);
 			foreach (string clause in clauses)
 				{
 				// Each branch removes exactly the length of the column name, for example 9

@@ -179,7 +179,7 @@ namespace TelbeVex.Data.SqlClient
 			// values are lowercased too. For example, "IDtrx = 'A1' AND Nominal = 5" becomes the
 			// fragments "idtrx = 'a1'" and "nominal = 5". Only one value per column is kept; a
 			// later fragment for the same column overwrites the earlier one.
-			string[] searchData = whereClause.Replace(" AND ", "|").Replace(" OR ", "|").ToLower().Split('|');
+			string[] searchData = whereClause.Replace(" AND ", "|").Replace(" OR ", "|").ToLower().Split(new char[] {'|'}, StringSplitOptions.RemoveEmptyEntries);
 			
 			foreach(string s in searchData)
 			{

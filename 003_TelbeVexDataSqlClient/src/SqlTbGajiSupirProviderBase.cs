@@ -162,7 +162,7 @@ namespace TelbeVex.Data.SqlClient
 			// The whole clause is lower-cased before it is split, so parameter values reach the
 			// procedure in lower case. Operators have to be upper case to be seen by the replace
 			// on the line above.
-			string[] prms = whereClause.ToLower().Split('|');
+			string[] prms = whereClause.ToLower().Split(new char[] {'|'}, StringSplitOptions.RemoveEmptyEntries);
 			foreach (string prm in prms)
 			{
 				// The trailing space or "=" in each prefix keeps one column name from matching a
@@ -201,8 +201,7 @@ namespace TelbeVex.Data.SqlClient
 				else
 				{
 					// Any fragment that names no known column stops the whole Find before a
-					// command runs. This includes the empty fragment that a blank whereClause
-					// produces.
+					// command runs.
 					throw new System.ArgumentException("Unable to use this part of the where clause in this version of Find: " + prm);
 				}
 			}

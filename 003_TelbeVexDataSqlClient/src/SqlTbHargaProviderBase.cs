@@ -147,7 +147,7 @@ namespace TelbeVex.Data.SqlClient
             whereClause = whereClause.Replace(" AND ", "|").Replace(" OR ", "|");
             // Lower-casing happens after the operator split, so the column names match
             // case-insensitively but the values are lower-cased as well.
-            string[] searchAry1 = whereClause.ToLower().Split('|');
+            string[] searchAry1 = whereClause.ToLower().Split(new char[] {'|'}, StringSplitOptions.RemoveEmptyEntries);
             char[] equalDelimiter = { '=' };
             char[] apostrophe = { '\'' };
             for (int i = 0; i < searchAry1.Length; i++)

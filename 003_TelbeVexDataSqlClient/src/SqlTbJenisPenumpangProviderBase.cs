@@ -156,7 +156,7 @@ namespace TelbeVex.Data.SqlClient
 			whereClause = whereClause.Replace(" AND ", "|").Replace(" OR ", "|");
 			
 			//loop through the tokens and only add the ones with the columnnames found above
-			foreach (string tok in whereClause.ToLower().Split('|'))
+			foreach (string tok in whereClause.ToLower().Split(new char[] {'|'}, StringSplitOptions.RemoveEmptyEntries))
 			{
 				if( tok.Trim().StartsWith("jenis ") || tok.Trim().StartsWith("jenis=") )
 				{

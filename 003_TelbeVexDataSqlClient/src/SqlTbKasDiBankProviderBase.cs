@@ -169,7 +169,7 @@ namespace TelbeVex.Data.SqlClient
 			// Splitting happens before ToLower, so only upper-case " AND " and " OR " separate
 			// criteria. Values are lowered too. Example: "Debet = 500 AND Keterangan = 'Setoran'"
 			// gives "debet = 500" and "keterangan = 'setoran'".
-			string[] tokens = whereClause.Replace(" AND ", "|").Replace(" OR ", "|").ToLower().Split('|');
+			string[] tokens = whereClause.Replace(" AND ", "|").Replace(" OR ", "|").ToLower().Split(new char[] {'|'}, StringSplitOptions.RemoveEmptyEntries);
 			char[] equalsArray = new char[] {'='};
 			char[] trimChars = new char[] {'\''};
 			foreach (string token in tokens)
@@ -201,8 +201,7 @@ namespace TelbeVex.Data.SqlClient
 				}
 				else
 				{
-					// Any token not naming one of the five columns throws. An empty whereClause
-					// splits into one empty token and so throws as well.
+					// Any token not naming one of the five columns throws.
 					throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + token);
 				}
 			}

@@ -186,7 +186,7 @@ namespace TelbeVex.Data.SqlClient
 			whereClause = whereClause.Replace(" AND ", "|").Replace(" OR ", "|");
 			// The whole clause is lower-cased before splitting, so both field names and the values
 			// passed to the parameters arrive in lower case.
-			string[] conditions = whereClause.ToLower().Split('|');
+			string[] conditions = whereClause.ToLower().Split(new char[] {'|'}, StringSplitOptions.RemoveEmptyEntries);
 			char[] equalDelimiter = {'='};
 			char[] quoteDelimiter = {'\''};
 			
@@ -268,8 +268,7 @@ namespace TelbeVex.Data.SqlClient
 				}
 				
 				// Any condition that names none of the known fields aborts the whole call before
-				// the query runs. An empty clause also reaches this line, because splitting it
-				// yields one empty condition.
+				// the query runs.
 				throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + condition);
 			}
 			

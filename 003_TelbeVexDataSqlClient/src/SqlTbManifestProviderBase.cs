@@ -228,7 +228,7 @@ namespace TelbeVex.Data.SqlClient
 			// The clause is lowercased before splitting, so column names match in any case, but
 			// quoted values reach the parameters lowercased too, e.g. "Supir = 'Budi'" sets @Supir
 			// to "budi".
-			string[] wclause = whereClause.ToLower().Split('|');
+			string[] wclause = whereClause.ToLower().Split(new char[] {'|'}, StringSplitOptions.RemoveEmptyEntries);
 			foreach (string st in wclause)
 			{
 				if (st.Trim().StartsWith("idmanifest ") || st.Trim().StartsWith("idmanifest=")) 

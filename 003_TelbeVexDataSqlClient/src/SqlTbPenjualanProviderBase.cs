@@ -179,7 +179,7 @@ namespace TelbeVex.Data.SqlClient
 			whereClause = whereClause.Replace(" AND ", "|");
 			whereClause = whereClause.Replace(" OR ", "|");
 			
-			string[] conditions = whereClause.ToLower().Split('|');
+			string[] conditions = whereClause.ToLower().Split(new char[] {'|'}, StringSplitOptions.RemoveEmptyEntries);
 			char[] operatorSigns = new char[] { '=' };
 			char[] quoteSigns = { '\'' };
 

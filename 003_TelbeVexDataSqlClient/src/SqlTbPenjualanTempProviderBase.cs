@@ -168,7 +168,7 @@ namespace TelbeVex.Data.SqlClient
 			whereClause = whereClause.Replace(" AND ", "|").Replace(" OR ", "|");
 		
 			// Parse through the where clause to detect the appropriate input parameters.
-			foreach (string parameter in whereClause.ToLower().Split('|'))
+			foreach (string parameter in whereClause.ToLower().Split(new char[] {'|'}, StringSplitOptions.RemoveEmptyEntries))
 			{
 				// Each prefix must be followed by a space or '='. That keeps "tgl" from catching
 				// "tgl_berangkat" and "alamat" from catching "alamatjemput" or "alamatantar". Each

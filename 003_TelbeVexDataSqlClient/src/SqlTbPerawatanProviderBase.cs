@@ -181,7 +181,7 @@ namespace TelbeVex.Data.SqlClient
 			// Lowercasing happens before the split, so column prefixes match in any case, but
 			// every value passed on is lowercased too, e.g. "PlatNomer = 'AB123'" sets @PlatNomer
 			// to "ab123".
-			string[] pars = whereClause.ToLower().Split('|');
+			string[] pars = whereClause.ToLower().Split(new char[] {'|'}, StringSplitOptions.RemoveEmptyEntries);
 			char[] delim = new char[] { '=' };
 			char[] delim_quote = new char[] { '\'' };
 			

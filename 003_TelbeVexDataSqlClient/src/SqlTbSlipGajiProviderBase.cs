@@ -209,7 +209,7 @@ namespace TelbeVex.Data.SqlClient
 			whereClause = whereClause.Replace(" AND ", "|").Replace(" OR ", "|");	
 
 			// Loop through the parts of the Where clause
-			string[] whereParams = whereClause.ToLower().Split('|');
+			string[] whereParams = whereClause.ToLower().Split(new char[] {'|'}, StringSplitOptions.RemoveEmptyEntries);
 			
 			foreach(string whereParam in whereParams)
 			{
@@ -277,8 +277,7 @@ namespace TelbeVex.Data.SqlClient
 				}
 				else
 				{
-					// Any part naming an unlisted field throws rather than being ignored. This
-					// includes an empty clause, which splits into one empty part.
+					// Any part naming an unlisted field throws rather than being ignored.
 					throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + whereParam);
 				}
 			}

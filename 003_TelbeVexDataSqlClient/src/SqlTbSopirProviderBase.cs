@@ -204,7 +204,7 @@ namespace TelbeVex.Data.SqlClient
 		whereClause = whereClause.Replace(" AND ", "|").Replace(" OR ", "|");
 		// Lower-casing happens before the values are extracted, so every string value passed to
 		// the procedure is lower-case too.
-		string[] fields = whereClause.ToLower().Split(new char[]{'|'});
+		string[] fields = whereClause.ToLower().Split(new char[]{'|'}, StringSplitOptions.RemoveEmptyEntries);
 		char[] operatorSeparator = new char[]{'='};
 		char[] stringTrim = new char[]{'\''};
 		

@@ -178,7 +178,7 @@ namespace TelbeVex.Data.SqlClient
 			whereClause = whereClause.Replace(" AND ", "|").Replace(" OR ", "|");
 			// Lowering the clause lowers the values as well, so a value like 'ABC' is passed as
 			// "abc".
-			string[] clauseItems = whereClause.ToLower().Split('|');
+			string[] clauseItems = whereClause.ToLower().Split(new char[] {'|'}, StringSplitOptions.RemoveEmptyEntries);
 			foreach(string whereClauseItem in clauseItems)
 			{
 				// Matching requires a space or '=' right after the column name, so "idtrx" does
@@ -252,8 +252,7 @@ namespace TelbeVex.Data.SqlClient
 				}
 				else
 				{
-					// Any item that names no known column aborts the whole search, including an
-					// empty item from a clause that is blank or ends with an operator.
+					// Any item that names no known column aborts the whole search.
 					throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + whereClauseItem);
 				}
 			}

@@ -179,7 +179,7 @@ namespace TelbeVex.Data.SqlClient
 			
 			// break the string into searchable pieces
 			string lowerCaseWhere = whereClause.ToLower();
-			string[] query = lowerCaseWhere.Split('|');
+			string[] query = lowerCaseWhere.Split(new char[] {'|'}, StringSplitOptions.RemoveEmptyEntries);
 			
 			char[] splitChar = {'='};
 			char[] trimChar = {'\''};
@@ -231,9 +231,7 @@ namespace TelbeVex.Data.SqlClient
 				}
 				else
 				{
-					// Any piece that does not name one of the seven columns aborts the search; an
-					// empty where clause also ends here, because splitting it yields one empty
-					// piece.
+					// Any piece that does not name one of the seven columns aborts the search.
 					throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + expn);
 				}
 			}

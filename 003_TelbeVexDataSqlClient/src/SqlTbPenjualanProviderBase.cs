@@ -670,7 +670,14 @@ if ( commandWrapper.CommandType == CommandType.Text && commandWrapper.CommandTex
 				row["Dari"] = entity.Dari == null ? DBNull.Value : (object)entity.Dari;
 				schemaTable.Rows.Add(row);
 			}
-			bulkCopy.WriteToServer(schemaTable);
+			try
+			{
+				bulkCopy.WriteToServer(schemaTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach(TbPenjualan entity in entities)
 			{

@@ -702,7 +702,14 @@ namespace TelbeVex.Data.SqlClient
 
 			// An empty selection still sends an empty table; entities are marked accepted only
 			// after the write succeeds, so a failed copy leaves them Added.
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			//After insert we need to set all entries to unchanged.
 			foreach(var entity in entities)

@@ -676,7 +676,14 @@ namespace TelbeVex.Data.SqlClient
 			}
 			// The whole table is sent in one call; if it throws, the loop below is not reached and
 			// no entity is marked unchanged.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			foreach (TbUangSakuDetil entity in entities)
 			{
 				// Same filter as the copy loop, so exactly the rows that were written are

@@ -563,7 +563,14 @@ namespace TelbeVex.Data.SqlClient
 			
 			// If this call throws, no entity is accepted below, and they all stay in the Added
 			// state.
-			copy.WriteToServer(dt);
+			try
+			{
+				copy.WriteToServer(dt);
+			}
+			finally
+			{
+				copy.Close();
+			}
 			foreach (TbUangSaku entity in entities)
 			{
 				if (entity.EntityState == EntityState.Added)

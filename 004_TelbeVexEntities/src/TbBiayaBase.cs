@@ -772,9 +772,8 @@ namespace TelbeVex.Entities
 		/// <returns></returns>
 		public override int GetHashCode()
 		{
-			// All five fields are XORed together, with nulls hashed as an empty string. IdTrx is
-			// not null-checked, so a null id throws here.
-			return this.IdTrx.GetHashCode() ^ (this.Tanggal == null ? String.Empty : this.Tanggal.ToString()).GetHashCode() ^ (this.Nominal == null ? String.Empty : this.Nominal.ToString()).GetHashCode() ^ (this.Keterangan == null ? String.Empty : this.Keterangan.ToString()).GetHashCode() ^ (this.Penerima == null ? String.Empty : this.Penerima.ToString()).GetHashCode();  
+			// All five fields are XORed together, with nulls hashed as an empty string.
+			return (this.IdTrx == null ? String.Empty : this.IdTrx).GetHashCode() ^ (this.Tanggal == null ? String.Empty : this.Tanggal.ToString()).GetHashCode() ^ (this.Nominal == null ? String.Empty : this.Nominal.ToString()).GetHashCode() ^ (this.Keterangan == null ? String.Empty : this.Keterangan.ToString()).GetHashCode() ^ (this.Penerima == null ? String.Empty : this.Penerima.ToString()).GetHashCode();  
 		}
         
 		/// <summary>

@@ -1266,7 +1266,7 @@ namespace TelbeVex.Entities
 			// equal-typed text between two columns, for example Supir "A" with Pemesan "B" into
 			// Supir "B" with Pemesan "A", gives the same hash.
 			int hashcode = 0;			
-			hashcode = hashcode ^ this.Idtrx.GetHashCode();								
+			hashcode = hashcode ^ (this.Idtrx == null ? string.Empty : this.Idtrx).GetHashCode();								
 			// Dates and numbers are hashed through their string form, so two values that print the
 			// same hash the same. decimal 1.0 and 1.00 print differently and so hash differently,
 			// even though ValueEquals treats them as equal.

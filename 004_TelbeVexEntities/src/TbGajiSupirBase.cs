@@ -916,9 +916,8 @@ namespace TelbeVex.Entities
 		public override int GetHashCode()
 		{
 			// Combined from all seven fields, matching Equals, so a changed value changes the
-			// hash; nullable values turn to empty strings through ToString. Idtrx must not be null
-			// here.
-			return Idtrx.GetHashCode()^Tgl.ToString().GetHashCode()^(IdSopir == null ? string.Empty : IdSopir.ToString()).GetHashCode()^(Nama == null ? string.Empty : Nama.ToString()).GetHashCode()^D.ToString().GetHashCode()^K.ToString().GetHashCode()^(Refrensi == null ? string.Empty : Refrensi.ToString()).GetHashCode();
+			// hash; nullable values turn to empty strings through ToString.
+			return (Idtrx == null ? string.Empty : Idtrx).GetHashCode()^Tgl.ToString().GetHashCode()^(IdSopir == null ? string.Empty : IdSopir.ToString()).GetHashCode()^(Nama == null ? string.Empty : Nama.ToString()).GetHashCode()^D.ToString().GetHashCode()^K.ToString().GetHashCode()^(Refrensi == null ? string.Empty : Refrensi.ToString()).GetHashCode();
 		}
 
 		/// <summary>

@@ -867,10 +867,8 @@ namespace TelbeVex.Entities
 		/// </returns>
 		public override int GetHashCode()
 		{
-			// Idtransaksi is not null-guarded like the other fields, so hashing an entity without
-			// a primary key throws. The hash uses mutable fields, so a stored entity's hash
-			// changes when it is edited.
-			return Idtransaksi.GetHashCode() 
+			// The hash uses mutable fields, so a stored entity's hash changes when it is edited.
+			return (Idtransaksi == null ? string.Empty : Idtransaksi).GetHashCode() 
 				^ (!Tanggal.HasValue ? string.Empty : Tanggal.ToString()).GetHashCode()
 				^ (!Debet.HasValue ? string.Empty : Debet.ToString()).GetHashCode()
 				^ (!Kredit.HasValue ? string.Empty : Kredit.ToString()).GetHashCode()

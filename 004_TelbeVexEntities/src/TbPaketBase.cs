@@ -1175,9 +1175,8 @@ namespace TelbeVex.Entities
 		{
 			// The hash mixes every data field, so changing any field changes the hash; a record
 			// kept in a hash set or dictionary key can no longer be found after it is edited.
-			// Reading IdTrx.GetHashCode() throws when IdTrx is null.
 			return
-				IdTrx.GetHashCode() ^
+				(IdTrx == null ? String.Empty : IdTrx).GetHashCode() ^
 				(Tgl == null ? String.Empty : Tgl.ToString()).GetHashCode() ^
 				(NoResi == null ? String.Empty : NoResi.ToString()).GetHashCode() ^
 				(NamaPengirim == null ? String.Empty : NamaPengirim.ToString()).GetHashCode() ^

@@ -857,10 +857,9 @@ namespace TelbeVex.Entities
 		
 		public override int GetHashCode()
 		{
-			// Throws NullReferenceException when IdPembayaranGaji is null. Null columns hash as
-			// the empty string, so null and "" land in the same bucket; they still differ under
-			// Equals.
-			return IdPembayaranGaji.GetHashCode() ^  
+			// Null columns hash as the empty string, so null and "" land in the same bucket; they
+			// still differ under Equals.
+			return (IdPembayaranGaji == null ? string.Empty : IdPembayaranGaji).GetHashCode() ^  
 				((this.Tanggal == null ? string.Empty : this.Tanggal.ToString()).GetHashCode() ) ^  
 				((this.IdSopir == null ? string.Empty : this.IdSopir.ToString()).GetHashCode() ) ^  
 				((this.NamaUser == null ? string.Empty : this.NamaUser.ToString()).GetHashCode() ) ^  

@@ -44,7 +44,7 @@ namespace TelbeVex.Entities
         public int GetHashCode(TbPengambilanGaji entity)  
         {  
 		                               
-            // Delegates to the entity's hash, which throws when IdPembayaranGaji is null.
+            // Delegates to the entity's hash.
             return entity.GetHashCode(); 
             	 
         }

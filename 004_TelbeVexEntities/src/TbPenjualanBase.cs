@@ -1290,7 +1290,7 @@ namespace TelbeVex.Entities
 		{
 			// Null fields are hashed as the empty string. Because of that, a null string field and
 			// an empty string field give the same hash, while Equals still tells them apart.
-			return this.IdTransaksi.GetHashCode() ^
+			return ((this.IdTransaksi == null) ? string.Empty : this.IdTransaksi).GetHashCode() ^
 					((this.Tgl == null) ? string.Empty : this.Tgl.ToString()).GetHashCode() ^
 					((this.TglBerangkat == null) ? string.Empty : this.TglBerangkat.ToString()).GetHashCode() ^
 					((this.NamaPenumpang == null) ? string.Empty : this.NamaPenumpang.ToString()).GetHashCode() ^

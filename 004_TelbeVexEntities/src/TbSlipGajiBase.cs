@@ -1728,7 +1728,7 @@ namespace TelbeVex.Entities
 				// differently. Because fields are combined with XOR, two fields with the same text
 				// cancel each other out.
 				return (
-					this.IdTrans.GetHashCode()
+					(this.IdTrans == null ? string.Empty : this.IdTrans).GetHashCode()
 					 ^ (this.Tanggal == null ? string.Empty : this.Tanggal.ToString()).GetHashCode()
 					 ^ (this.IdManifest == null ? string.Empty : this.IdManifest.ToString()).GetHashCode()
 					 ^ (this.IdSupir == null ? string.Empty : this.IdSupir.ToString()).GetHashCode()

@@ -845,9 +845,8 @@ namespace TelbeVex.Entities
 		
 		public override int GetHashCode()
 		{
-			// IdSopir is used without a null check, so hashing an entity with no ID throws; null
-			// columns hash as an empty string.
-			return (IdSopir.GetHashCode()
+			// Null columns hash as an empty string.
+			return ((IdSopir == null ? string.Empty : IdSopir).GetHashCode()
 				^ (Nama == null ? string.Empty : Nama.ToString()).GetHashCode()
 				^ (Alamat == null ? string.Empty : Alamat.ToString()).GetHashCode()
 				^ (TptLahir == null ? string.Empty : TptLahir.ToString()).GetHashCode()

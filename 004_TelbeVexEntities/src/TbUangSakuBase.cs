@@ -1099,11 +1099,9 @@ namespace TelbeVex.Entities
 		/// <returns>A hash code for the current entity.</returns>
 		public override int GetHashCode()
 		{
-			// IdUangsaku is used without a null check, so hashing an entity whose identifier is
-			// null throws a NullReferenceException, while ValueEquals accepts it. Edits change the
-			// hash, so an entity should not be changed while it is a key in a hash set or
-			// dictionary.
-			return this.IdUangsaku.GetHashCode() ^ 
+			// Edits change the hash, so an entity should not be changed while it is a key in a
+			// hash set or dictionary.
+			return ((this.IdUangsaku == null) ? string.Empty : this.IdUangsaku).GetHashCode() ^ 
 					((this.IdSopir == null) ? string.Empty : this.IdSopir.ToString()).GetHashCode() ^ 
 					((this.NamaSupir == null) ? string.Empty : this.NamaSupir.ToString()).GetHashCode() ^ 
 					((this.PlatNomer == null) ? string.Empty : this.PlatNomer.ToString()).GetHashCode() ^ 

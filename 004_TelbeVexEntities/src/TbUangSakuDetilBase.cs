@@ -1011,7 +1011,7 @@ namespace TelbeVex.Entities
             // string. Equal strings cancel out. For example, Pn = 5 and Makan = 5 both hash "5",
             // and their XOR is 0. The hash changes whenever a value changes, so an entity must not
             // be edited while it is a key in a Hashtable, such as the one used in Copy.
-            return this.Idtrx.GetHashCode()
+            return (this.Idtrx == null ? String.Empty : this.Idtrx).GetHashCode()
 			^ (this.IdUangsaku == null ? String.Empty : this.IdUangsaku.ToString()).GetHashCode()
 			^ (!this.Pn.HasValue ? String.Empty : this.Pn.ToString()).GetHashCode()
 			^ (!this.Makan.HasValue ? String.Empty : this.Makan.ToString()).GetHashCode()

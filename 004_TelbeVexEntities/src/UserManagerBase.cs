@@ -2351,7 +2351,7 @@ namespace TelbeVex.Entities
 		{
 			// Null SafeName values hash as the empty string. Equal objects still get equal hashes,
 			// so this is consistent with ValueEquals.
-			return	AdminType.GetHashCode() ^
+			return	(AdminType==null?string.Empty:AdminType).GetHashCode() ^
 				(SafeName1==null?string.Empty:SafeName1.ToString()).GetHashCode() ^
 				(SafeName2==null?string.Empty:SafeName2.ToString()).GetHashCode() ^
 				(SafeName3==null?string.Empty:SafeName3.ToString()).GetHashCode() ^

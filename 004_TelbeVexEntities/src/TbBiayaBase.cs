@@ -689,11 +689,12 @@ namespace TelbeVex.Entities
 		/// <returns>True if changed, false if not.</returns>
 		public bool IsPropertyChanged(TbBiayaColumn column)
 		{	
+			if (_originalData == null)
+				return false;
 			switch(column)
 			{				
 				case TbBiayaColumn.IdTrx:
-					// This reads _originalData without a null check, so it throws if AcceptChanges
-					// has never run. Unknown columns return false.
+					// Unknown columns return false.
 					return this.entityData.IdTrx != this._originalData.IdTrx;
 				case TbBiayaColumn.Tanggal:
 					return this.entityData.Tanggal != this._originalData.Tanggal;
@@ -726,10 +727,11 @@ namespace TelbeVex.Entities
 		/// <returns></returns>
 		public bool HasDataChanged()
 		{
+			if (_originalData == null)
+				return true;
 			bool retVal = false;
 				
-				// Once a difference is found, || skips the remaining comparisons. Like
-				// IsPropertyChanged, this needs _originalData to be set.
+				// Once a difference is found, || skips the remaining comparisons.
 				retVal = retVal || this.entityData.IdTrx != this._originalData.IdTrx;
 				retVal = retVal || this.entityData.Tanggal != this._originalData.Tanggal;
 				retVal = retVal || this.entityData.Nominal != this._originalData.Nominal;

@@ -546,8 +546,9 @@ namespace TelbeVex.Entities
 		/// <param name="column">Enum test on TbBiayaPerawatanArmadaColumn</param>
 		public bool IsPropertyChanged(TbBiayaPerawatanArmadaColumn column)
 		{
-			// This compares against the AcceptChanges baseline and reads _originalData without a
-			// null check, so it should only be called after AcceptChanges has run at least once.
+			if (_originalData == null)
+				return false;
+			// This compares against the AcceptChanges baseline.
 			switch(column)
 			{					
 				case TbBiayaPerawatanArmadaColumn.Idtrx:
@@ -582,8 +583,9 @@ namespace TelbeVex.Entities
 		/// </summary>
 		public bool HasDataChanged()
 		{
-			// The operands short-circuit, but every comparison still reads _originalData, which is
-			// null until AcceptChanges runs.
+			if (_originalData == null)
+				return true;
+			// The operands short-circuit.
 			bool retVal = false;
 			retVal = retVal || entityData.Idtrx != _originalData.Idtrx;
 			retVal = retVal || entityData.PlatNomer != _originalData.PlatNomer;

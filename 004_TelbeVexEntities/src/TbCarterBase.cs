@@ -1119,6 +1119,8 @@ namespace TelbeVex.Entities
 		/// </returns>
 		public bool IsPropertyChanged(TbCarterColumn column)
 		{
+			if (_originalData == null)
+				return false;
 			// Compares the live value with the value at the last AcceptChanges. Nullable values
 			// compare as lifted equality, so null against null is unchanged and null against a
 			// value is changed. A column not listed here reports false.
@@ -1205,6 +1207,8 @@ namespace TelbeVex.Entities
 		/// </summary>
 		public bool HasDataChanged()
 		{
+			if (_originalData == null)
+				return true;
 			bool result = false;
 			result = result || (entityData.Idtrx != _originalData.Idtrx);
 			result = result || (entityData.Tgltrx != _originalData.Tgltrx);

@@ -816,11 +816,11 @@ namespace TelbeVex.Entities
 		/// </summary>
 		public bool IsPropertyChanged(TbGajiSupirColumn column)					
 		{					
+			if (_originalData == null)
+				return false;
 			switch(column)
 			{
 	  			case TbGajiSupirColumn.Idtrx:
-					// These checks read _originalData with no null test, so they throw until
-					// AcceptChanges has run at least once.
 					return((this.entityData.Idtrx != this._originalData.Idtrx));
 	  			case TbGajiSupirColumn.Tgl:
 					// Changed when exactly one side is null, or both have values that differ; two
@@ -862,6 +862,8 @@ namespace TelbeVex.Entities
 		/// <returns><c>true</c> if any source based properties have been changed; otherwise <c>false</c>.</returns>
 		public bool HasDataChanged()
 		{
+			if (_originalData == null)
+				return true;
 			bool hasDataChanged = false;
 			
 				hasDataChanged = hasDataChanged ||(this.entityData.Idtrx != this._originalData.Idtrx);

@@ -764,11 +764,11 @@ namespace TelbeVex.Entities
 		/// <returns><c>true</c> if the property value has been modified; otherwise <c>false</c>.</returns>
 		public bool IsPropertyChanged(TbKasDitanganColumn column)
 		{
+			if (_originalData == null)
+				return false;
 			switch (column)
 			{
 				case TbKasDitanganColumn.Idtransaksi:
-					// _originalData is only set by AcceptChanges. Before the first call it is null
-					// and every case here throws NullReferenceException.
 					return entityData.Idtransaksi != _originalData.Idtransaksi;
 				case TbKasDitanganColumn.Tanggal:
 					return entityData.Tanggal != _originalData.Tanggal;
@@ -808,10 +808,11 @@ namespace TelbeVex.Entities
 		/// </returns>
 		public bool HasDataChanged()
 		{
+			if (_originalData == null)
+				return true;
 			bool retval = false;
 			
-			// Uses short-circuit ORs, so comparison stops at the first changed field. Like
-			// IsPropertyChanged it needs AcceptChanges to have run first.
+			// Uses short-circuit ORs, so comparison stops at the first changed field.
 			retval = retval || (entityData.Idtransaksi != _originalData.Idtransaksi);
 		 	retval = retval || (entityData.Tanggal != _originalData.Tanggal);
 		 	retval = retval || (entityData.Debet != _originalData.Debet);

@@ -31,7 +31,7 @@ namespace TelbeVex.Entities
 		TbManifestDetilEntityData entityData;
 		/// <summary>
 		/// This is the snapshot taken by AcceptChanges. It stays null until the first
-		/// AcceptChanges, and IsPropertyChanged and HasDataChanged read it without a null check.
+		/// AcceptChanges.
 		/// </summary>
 		TbManifestDetilEntityData _originalData;
 		/// <summary>
@@ -1069,8 +1069,8 @@ namespace TelbeVex.Entities
 		/// </returns>
 		public bool IsPropertyChanged(TbManifestDetilColumn column)
 		{
-			// This requires _originalData to have been set by AcceptChanges, because it is
-			// dereferenced directly.
+			if (_originalData == null)
+				return false;
 			switch (column)
 			{
 				case TbManifestDetilColumn.IdManifestDetil :
@@ -1127,8 +1127,9 @@ namespace TelbeVex.Entities
 		/// </returns>
 		public bool HasDataChanged()
 		{
-			// This requires _originalData to be set by AcceptChanges first. It returns true when
-			// any of the 13 columns differs.
+			if (_originalData == null)
+				return true;
+			// It returns true when any of the 13 columns differs.
 			bool changed = false;
 			changed = changed || entityData.IdManifestDetil != _originalData.IdManifestDetil; 
 			changed = changed || entityData.IdManifest != _originalData.IdManifest; 

@@ -1042,12 +1042,11 @@ namespace TelbeVex.Entities
 		/// </returns>
 		public bool IsPropertyChanged(TbPaketColumn column)
 		{
+			if (_originalData == null)
+				return false;
 			switch (column)
 			{
 				case TbPaketColumn.IdTrx:
-					// Reads _originalData without a null check, so this throws until AcceptChanges
-					// has run once; CancelChanges, GetOriginalEntity and the constructors never
-					// set it.
 					return entityData.IdTrx != _originalData.IdTrx;
 				case TbPaketColumn.Tgl:
 					// Two nullable values compare by Value only when both are set; otherwise the
@@ -1104,10 +1103,11 @@ namespace TelbeVex.Entities
 		/// </returns>
 		public bool HasDataChanged()
 		{
+			if (_originalData == null)
+				return true;
 			bool retval = false;
 			
-			// Same precondition as IsPropertyChanged: _originalData must be set by AcceptChanges
-			// first. The || chain stops comparing at the first changed field.
+			// The || chain stops comparing at the first changed field.
 			retval = retval || entityData.IdTrx != _originalData.IdTrx;
 			retval = retval || ((entityData.Tgl.HasValue && _originalData.Tgl.HasValue)? (entityData.Tgl.Value != _originalData.Tgl.Value) : entityData.Tgl != _originalData.Tgl);
 			retval = retval || entityData.NoResi != _originalData.NoResi;

@@ -680,8 +680,9 @@ namespace TelbeVex.Entities
 		///</summary>
 		public bool IsPropertyChanged(TbPemngambilanGajiDetilColumn column)
 		{
-			// This reads _originalData, which only AcceptChanges fills in this class, so
-			// AcceptChanges must have run first. Unknown columns report false.
+			if (_originalData == null)
+				return false;
+			// Unknown columns report false.
 			switch (column)
 			{
 				case TbPemngambilanGajiDetilColumn.IdPembayaranGaji:
@@ -717,9 +718,10 @@ namespace TelbeVex.Entities
 		///</summary>
 		public bool HasDataChanged()
 		{
-			// Every field is compared against the AcceptChanges snapshot, which has the same
-			// precondition as IsPropertyChanged. The state and OriginalIdPembayaranGajiDetil are
-			// not compared.
+			if (_originalData == null)
+				return true;
+			// Every field is compared against the AcceptChanges snapshot. The state and
+			// OriginalIdPembayaranGajiDetil are not compared.
 			bool _hasChanged = false;
 			
 			_hasChanged |= entityData.IdPembayaranGaji != _originalData.IdPembayaranGaji;

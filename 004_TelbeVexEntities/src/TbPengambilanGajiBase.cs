@@ -28,9 +28,7 @@ namespace TelbeVex.Entities
 		/// </summary>
 		private TbPengambilanGajiBase.TbPengambilanGajiEntityData entityData;
 		/// <summary>
-		/// Snapshot taken by AcceptChanges. It stays null until AcceptChanges runs, so
-		/// IsPropertyChanged and HasDataChanged throw NullReferenceException on an entity that was
-		/// never accepted.
+		/// Snapshot taken by AcceptChanges. It stays null until AcceptChanges runs.
 		/// </summary>
 		private TbPengambilanGajiBase.TbPengambilanGajiEntityData _originalData;
 		/// <summary>
@@ -749,11 +747,11 @@ namespace TelbeVex.Entities
 		#region IsPropertyChanged
 		public bool IsPropertyChanged(TbPengambilanGajiColumn column)
 		{
+			if (_originalData == null)
+				return false;
 			switch ( column )
 			{
 				case TbPengambilanGajiColumn.IdPembayaranGaji:
-					// Reads _originalData directly, so AcceptChanges must have been called first
-					// or this throws.
 					return this.entityData.IdPembayaranGaji != _originalData.IdPembayaranGaji;
 				case TbPengambilanGajiColumn.Tanggal:
 					return this.entityData.Tanggal != _originalData.Tanggal;
@@ -795,6 +793,8 @@ namespace TelbeVex.Entities
 		/// <returns>Boolean</returns>
 		public bool HasDataChanged()
 		{
+			if (_originalData == null)
+				return true;
 			bool retVal = false;
 			// The || short-circuits, so once a difference is found the remaining columns are not
 			// compared.

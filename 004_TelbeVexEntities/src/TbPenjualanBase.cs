@@ -1175,12 +1175,13 @@ namespace TelbeVex.Entities
 
 		public bool IsPropertyChanged(TbPenjualanColumn column)
 		{
+			if (_originalData == null)
+				return false;
 			switch( column)
 			{
 				case TbPenjualanColumn.IdTransaksi:
 				    // Each case compares the current value with the snapshot taken by
-				    // AcceptChanges, so AcceptChanges must have been called first. Strings are
-				    // compared by ordinal, case-sensitive equality.
+				    // AcceptChanges. Strings are compared by ordinal, case-sensitive equality.
 				    return entityData.IdTransaksi != _originalData.IdTransaksi;
 				case TbPenjualanColumn.Tgl:
 				    return entityData.Tgl != _originalData.Tgl;
@@ -1236,9 +1237,10 @@ namespace TelbeVex.Entities
 		/// <summary>Determines if data has changed, without relying on the IsDirty property.</summary>
 		public bool HasDataChanged()
 		{
+			if (_originalData == null)
+				return true;
 			// The result does not use IsDirty or EntityState. It compares every field with the
-			// AcceptChanges snapshot, so that snapshot must exist. The || operator stops comparing
-			// at the first difference.
+			// AcceptChanges snapshot. The || operator stops comparing at the first difference.
 			bool hasChanged = false;
 			hasChanged = hasChanged || this.entityData.IdTransaksi != _originalData.IdTransaksi;
 			hasChanged = hasChanged || this.entityData.Tgl != _originalData.Tgl;

@@ -100,8 +100,7 @@ namespace TelbeVex.Entities
 		/// </summary>
 		public TbPenjualanTempBase()
 		{
-			// New entities start with no backup and no accepted snapshot. IsPropertyChanged and
-			// HasDataChanged need AcceptChanges to run first.
+			// New entities start with no backup and no accepted snapshot.
 			this.entityData = new TbPenjualanTempEntityData();
 			this.backupData = null;
 		}
@@ -1361,8 +1360,8 @@ namespace TelbeVex.Entities
 		/// <returns>Returns <c>true</c> if the value is the column is changed, <c>false</c> otherwise.</returns>
 		public bool IsPropertyChanged(TbPenjualanTempColumn column)
 		{
-			// This reads _originalData without a null check, so AcceptChanges must have run at
-			// least once before this is called.
+			if (_originalData == null)
+				return false;
 			switch (column)
 			{
 				case TbPenjualanTempColumn.IdTransaksi:
@@ -1433,8 +1432,10 @@ namespace TelbeVex.Entities
 		/// </remarks>
 		public bool HasDataChanged()
 		{
+			if (_originalData == null)
+				return true;
 			// Every column is ORed into one flag. Once a column differs, the remaining comparisons
-			// short-circuit. This also needs _originalData to be set.
+			// short-circuit.
 			bool dataChanged = false;
 			dataChanged = dataChanged || this.entityData.IdTransaksi != _originalData.IdTransaksi;
 			dataChanged = dataChanged || this.entityData.Tgl.GetValueOrDefault() != _originalData.Tgl.GetValueOrDefault() || !this.entityData.Tgl.HasValue.Equals(_originalData.Tgl.HasValue);

@@ -840,8 +840,9 @@ namespace TelbeVex.Entities
 		/// </returns>
 		public bool IsPropertyChanged( TbPerawatanColumn column )
 		{
-			// This needs a snapshot from AcceptChanges, because _originalData is read without a
-			// null check. Unknown columns give false.
+			if (_originalData == null)
+				return false;
+			// Unknown columns give false.
 			switch( column )
 			{
 				case TbPerawatanColumn.IdTrx :
@@ -882,8 +883,8 @@ namespace TelbeVex.Entities
 		/// </returns>
 		public bool HasDataChanged()
 		{		
-			// Like IsPropertyChanged, this reads _originalData without a null check, so
-			// AcceptChanges must have run.
+			if (_originalData == null)
+				return true;
 			bool _hasDataChanged = false;
 			
 			_hasDataChanged			= _hasDataChanged || 

@@ -1209,6 +1209,8 @@ namespace TelbeVex.Entities
 			/// <returns>A boolean value indicating if the current value has changed from the original value.</returns>
 			public bool IsPropertyChanged(TbSlipGajiColumn column)
 			{
+				if (_originalData == null)
+					return false;
 				switch(column)
 				{
 					case TbSlipGajiColumn.IdTrans:
@@ -1277,6 +1279,8 @@ namespace TelbeVex.Entities
 			/// <returns>A boolean value indicating if the entity's data has changed from the original data.</returns>
 			public bool HasDataChanged()
 			{
+				if (_originalData == null)
+					return true;
 				// The checks stop at the first difference, so once one field is found changed the
 				// rest are not compared.
 				bool _dataChanged = false;

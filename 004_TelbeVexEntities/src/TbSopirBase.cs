@@ -61,8 +61,7 @@ namespace TelbeVex.Entities
 		private TbSopirEntityData entityData;
 		
 		/// <summary>
-		/// Snapshot of the values as of the last AcceptChanges; null until AcceptChanges has run,
-		/// and IsPropertyChanged and HasDataChanged read it without a null check.
+		/// Snapshot of the values as of the last AcceptChanges; null until AcceptChanges has run.
 		/// </summary>
 		private TbSopirEntityData _originalData;
 		/// <summary>
@@ -780,6 +779,8 @@ namespace TelbeVex.Entities
 		/// </summary>
 		public bool IsPropertyChanged(TbSopirColumn column)
 		{
+			if (_originalData == null)
+				return false;
 			switch (column)
 			{
 				case TbSopirColumn.IdSopir: return entityData.IdSopir != _originalData.IdSopir;
@@ -807,6 +808,8 @@ namespace TelbeVex.Entities
 		/// </summary>
 		public bool HasDataChanged()
 		{
+			if (_originalData == null)
+				return true;
 			bool hasChanged = false;
 
 			// Every column is compared with no short-circuit; the result is true if any one of

@@ -878,6 +878,8 @@ namespace TelbeVex.Entities
         /// <returns>Returns true if the specified TbUangSakuDetilColumn has changed; otherwise, false.</returns>
         public bool IsPropertyChanged(TbUangSakuDetilColumn column)
         {
+            if (_originalData == null)
+                return false;
             switch (column)
             {
                 case TbUangSakuDetilColumn.Idtrx:
@@ -951,6 +953,8 @@ namespace TelbeVex.Entities
         /// <returns>true: Changed. false: No Difference.</returns>
         public bool HasDataChanged()
         {
+            if (_originalData == null)
+                return true;
             bool returnValue = false;
 
             // The || short-circuits, so the fields after the first difference are not compared.

@@ -2186,6 +2186,8 @@ namespace TelbeVex.Entities
 		/// <returns>true if the specified column	has been modified; otherwise, false.</returns>
 		public bool IsPropertyChanged(UserManagerColumn column)
 		{
+			if (_originalData == null)
+				return false;
 			switch(column)
 			{
 				// Each value is compared with the snapshot taken in AcceptChanges, which is the
@@ -2265,6 +2267,8 @@ namespace TelbeVex.Entities
 		/// <returns>true if any column has been modified; otherwise, false.</returns>
 		public bool HasDataChanged()
 		{
+			if (_originalData == null)
+				return true;
 			bool result = false;
 			
 			// Once one column differs, || skips the comparisons that follow.

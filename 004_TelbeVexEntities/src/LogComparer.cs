@@ -45,7 +45,7 @@ namespace TelbeVex.Entities
 		}
 
 
-		private LogColumn whichComparison;
+		private LogColumn whichComparison = LogColumn.No;
 
 		/// <summary>
 		/// Gets or sets to which column to comparer.

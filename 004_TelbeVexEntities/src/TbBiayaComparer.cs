@@ -8,10 +8,9 @@ namespace TelbeVex.Entities
 	public class TbBiayaComparer : IComparer<TbBiaya>
 	{
 		/// <summary>
-		/// With the empty constructor this keeps the enum's default value until WhichComparison is
-		/// set.
+		/// With the empty constructor this is IdTrx until WhichComparison is set.
 		/// </summary>
-		TbBiayaColumn whichComparison;
+		TbBiayaColumn whichComparison = TbBiayaColumn.IdTrx;
 		
 		/// <summary>
 		/// Empty Constructor for TbBiayaComparer

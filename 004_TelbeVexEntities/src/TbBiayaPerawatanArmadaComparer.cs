@@ -13,10 +13,9 @@ namespace TelbeVex.Entities
 		#region Private Instance Variables
 
 		/// <summary>
-		/// Left unset by the parameterless constructor, this holds the enum's default value, so
-		/// comparison then uses whatever column that default names.
+		/// Left unset by the parameterless constructor, this holds the primary key, Idtrx.
 		/// </summary>
-		private TbBiayaPerawatanArmadaColumn whichComparison;
+		private TbBiayaPerawatanArmadaColumn whichComparison = TbBiayaPerawatanArmadaColumn.Idtrx;
 		
 		#endregion Private Instance Variables
 

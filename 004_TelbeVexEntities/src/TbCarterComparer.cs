@@ -30,7 +30,7 @@ namespace TelbeVex.Entities
 		/// <param name="column">The table column for the comparer.</param>
 		public TbCarterComparer(TbCarterColumn column) : base()
 		{
-			// With the parameterless constructor this stays at the enum's default member.
+			// With the parameterless constructor this stays at Idtrx.
 			// Comparisons then run on that column.
 			this.whichComparison = column;
 		}
@@ -82,7 +82,7 @@ namespace TelbeVex.Entities
 		}
         #region Private Members
 		// member variable for the ColumnEnum property
-		private TbCarterColumn whichComparison;
+		private TbCarterColumn whichComparison = TbCarterColumn.Idtrx;
         #endregion
 
 	} // End Class

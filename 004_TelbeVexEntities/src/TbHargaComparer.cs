@@ -46,7 +46,7 @@ namespace TelbeVex.Entities
 		}
 
 
-		private TbHargaColumn whichComparison;
+		private TbHargaColumn whichComparison = TbHargaColumn.Tujuan;
 
 		/// <summary>
 		/// Gets or sets to which column to comparer.

@@ -8,10 +8,9 @@ namespace TelbeVex.Entities
 	public class TbKasDitanganComparer : IComparer<TbKasDitangan>
 	{
 		/// <summary>
-		/// With the empty constructor this keeps the enum's default value until WhichComparison is
-		/// set.
+		/// With the empty constructor this is Idtransaksi until WhichComparison is set.
 		/// </summary>
-		TbKasDitanganColumn whichComparison;
+		TbKasDitanganColumn whichComparison = TbKasDitanganColumn.Idtransaksi;
 		
 		/// <summary>
 		/// Empty Constructor for TbKasDitanganComparer

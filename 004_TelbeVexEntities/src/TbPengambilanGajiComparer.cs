@@ -30,7 +30,7 @@ namespace TelbeVex.Entities
 		/// <param name="column"></param>
         public TbPengambilanGajiComparer(TbPengambilanGajiColumn column)
 		{
-			// With the parameterless constructor, the enum's default member is used as the column.
+			// With the parameterless constructor, IdPembayaranGaji is used as the column.
 			this.whichComparison = column;
 		}
 		
@@ -57,7 +57,7 @@ namespace TelbeVex.Entities
 			return comparer.Compare(a,b);
 		}
 		
-		private TbPengambilanGajiColumn whichComparison;
+		private TbPengambilanGajiColumn whichComparison = TbPengambilanGajiColumn.IdPembayaranGaji;
 		///<summary>
 		/// Represents the column name that will be used in comparison.
 		///</summary>

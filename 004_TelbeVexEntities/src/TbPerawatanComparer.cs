@@ -12,7 +12,7 @@ namespace TelbeVex.Entities
 	public class TbPerawatanComparer : IComparer<TbPerawatan>
 	{
 		#region Private Members
-			private TbPerawatanColumn whichComparison;
+			private TbPerawatanColumn whichComparison = TbPerawatanColumn.IdTrx;
 		#endregion
 	
 		#region Constructors

@@ -9,10 +9,10 @@ namespace TelbeVex.Entities
 	public class TbUangSakuDetilComparer : IComparer<TbUangSakuDetil>
 	{
 		/// <summary>
-		/// With the parameterless constructor this stays at the enum's default value, so Compare
-		/// orders by whichever column that value names.
+		/// With the parameterless constructor this stays at Idtrx, so Compare orders by that
+		/// column.
 		/// </summary>
-		private TbUangSakuDetilColumn whichComparison;
+		private TbUangSakuDetilColumn whichComparison = TbUangSakuDetilColumn.Idtrx;
 
 		///<summary>
 		///constructor

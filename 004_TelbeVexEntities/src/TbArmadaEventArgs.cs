@@ -1,7 +1,12 @@
+using System;
+
 namespace TelbeVex.Entities
 {
 	/// <summary>
-	/// Signature for handlers notified with a TbArmadaEventArgs when a fleet record changes.
+	/// Event data for <see cref="TbArmadaEventHandler"/>. No TbArmada event is raised with it yet,
+	/// so it carries no members of its own.
 	/// </summary>
-	public delegate void TbArmadaEventHandler(object sender, TbArmadaEventArgs e);
+	public class TbArmadaEventArgs : EventArgs
+	{
+	}
 }

@@ -1,7 +1,12 @@
+using System;
+
 namespace TelbeVex.Entities
 {
 	/// <summary>
-	/// Signature for handlers receiving a TbKotaEventArgs about a city record.
+	/// Event data for <see cref="TbKotaEventHandler"/>. No TbKota event is raised with it yet,
+	/// so it carries no members of its own.
 	/// </summary>
-	public delegate void TbKotaEventHandler(object sender, TbKotaEventArgs e);
+	public class TbKotaEventArgs : EventArgs
+	{
+	}
 }

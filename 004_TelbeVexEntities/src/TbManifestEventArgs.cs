@@ -1,7 +1,12 @@
+using System;
+
 namespace TelbeVex.Entities
 {
 	/// <summary>
-	/// Signature for handlers receiving a TbManifestEventArgs about a trip manifest.
+	/// Event data for <see cref="TbManifestEventHandler"/>. No TbManifest event is raised with it yet,
+	/// so it carries no members of its own.
 	/// </summary>
-	public delegate void TbManifestEventHandler(object sender, TbManifestEventArgs e);
+	public class TbManifestEventArgs : EventArgs
+	{
+	}
 }

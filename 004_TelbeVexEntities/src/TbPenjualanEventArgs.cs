@@ -1,7 +1,50 @@
+using System;
+
 namespace TelbeVex.Entities
 {
 	/// <summary>
-	/// Signature for handlers receiving a TbPenjualanEventArgs about a ticket sale.
+	/// Contains information about what Column changed and its new value.
 	/// </summary>
-	public delegate void TbPenjualanEventHandler(object sender, TbPenjualanEventArgs e);
+	public class TbPenjualanEventArgs : EventArgs
+	{
+		private TbPenjualanColumn column;
+		/// <summary>
+		/// Stays null when the column-only constructor is used.
+		/// </summary>
+		private object value;
+
+		/// <summary>
+		/// Constructs the arguments without providing a new value.
+		/// </summary>
+		public TbPenjualanEventArgs(TbPenjualanColumn column)
+		{
+			this.column = column;
+		}
+
+		/// <summary>
+		/// Constructs the arguments including a value for the Column: the old value for
+		/// ColumnChanging, the new one for ColumnChanged.
+		/// </summary>
+		public TbPenjualanEventArgs(TbPenjualanColumn column, object value)
+		{
+			this.column = column;
+			this.value = value;
+		}
+
+		/// <summary>
+		/// Gets the column for this event.
+		/// </summary>
+		public TbPenjualanColumn Column
+		{
+			get { return this.column; }
+		}
+
+		/// <summary>
+		/// Gets the value for this event.
+		/// </summary>
+		public object Value
+		{
+			get { return this.value; }
+		}
+	}
 }

@@ -1,115 +1,163 @@
 using System;
-using System.Data;
-using System.Data.Common;
-using TelbeVex.Entities.Validation;
+using System.Data.SqlClient;
+using System.Data.SqlTypes;
+using System.Collections;
+using System.Collections.Generic;
+using System.Security;
 
-namespace TelbeVex.Entities {
-    #region Delegates
-    /// <summary>
-    /// Handlers receive the TbPenjualanTemp-specific event args, so a subscriber can read the
-    /// record involved without casting.
-    /// </summary>
-    public delegate void TbPenjualanTempEventHandler(object sender, TbPenjualanTempEventArgs e);
-    #endregion
+namespace TelbeVex.Entities
+{
+	public class TbPenjualanTempEventArgs : EventArgs
+	{
+		private TbPenjualanTempColumn column;
+		private object value;
 
-    #region TbPenjualanTempColumn Enum
-    /// <summary>
-    /// Each member maps one column. The first string and the EnumTextValue text must match the
-    /// database column name exactly, including case, or lookups by name will miss.
-    /// </summary>
-    [Serializable()]
-    public enum TbPenjualanTempColumn {
-        /// <summary>
-        /// Only this column carries the flag pattern true, false, false; every other column here
-        /// has false, false, true. Its values are text of up to 50 characters.
-        /// </summary>
-        [ColumnEnum("IDTransaksi", typeof(String), DbType.AnsiString, true, false, false, 50)]
-        [EnumTextValue("IDTransaksi")]
-        IdTransaksi = 1,
+		public TbPenjualanTempEventArgs(TbPenjualanTempColumn column)
+		{
+			this.column = column;
+		}
 
-        /// <summary>
-        /// Numbering starts at 1 rather than 0, so a default enum value of 0 matches no column.
-        /// </summary>
-        [ColumnEnum("tgl", typeof(DateTime), DbType.DateTime, false, false, true)]
-        [EnumTextValue("tgl")]
-        Tgl = 2,
+		public TbPenjualanTempEventArgs(TbPenjualanTempColumn column, object value)
+		{
+			this.column = column;
+			this.value = value;
+		}
+	
+		public TbPenjualanTempColumn Column { get {return column;} }
+		public object Value { get {return value;} }
+	}
+	
+	public class TbPenjualanTempComparer : IComparer<TbPenjualanTemp>
+	{
+		private TbPenjualanTempColumn whichComparison;
+    
+		/// <summary>
+		/// With no column given, comparison uses the enum's default (zero) member.
+		/// </summary>
+		public TbPenjualanTempComparer() {}
+    
+		public TbPenjualanTempComparer(TbPenjualanTempColumn column)
+		{
+			whichComparison = column;
+		}
+    
+		/// <summary>
+		/// Equality here means equal sort position on the chosen column, not the same record.
+		/// </summary>
+		public bool Equals(TbPenjualanTemp a, TbPenjualanTemp b)
+		{
+			return Compare(a,b) == 0;
+		}
 
-        [ColumnEnum("tgl_Berangkat", typeof(DateTime), DbType.DateTime, false, false, true)]
-        [EnumTextValue("tgl_Berangkat")]
-        TglBerangkat = 3,
+		/// <summary>
+		/// Hashes by the entity itself, so it can disagree with Equals above.
+		/// </summary>
+		public int GetHashCode(TbPenjualanTemp entity)
+		{
+			return entity.GetHashCode();
+		}
 
-        [ColumnEnum("Nama_Penumpang", typeof(String), DbType.AnsiString, false, false, true, 50)]
-        [EnumTextValue("Nama_Penumpang")]
-        NamaPenumpang = 4,
+		public int Compare(TbPenjualanTemp a, TbPenjualanTemp b)
+		{
+			// A new property comparer is built on every call, named by the selected column's enum
+			// name.
+			EntityPropertyComparer comparer = new EntityPropertyComparer(whichComparison.ToString());
+			return comparer.Compare(a,b);
+		}
+    
+		public TbPenjualanTempColumn WhichComparison
+		{
+			set
+			{
+				whichComparison = value;
+			}
+			get
+			{
+				return whichComparison;
+			}
+		}
+	}
+	
+	[Serializable][CLSCompliant(true)]
+	public class TbPenjualanTempKey : EntityKeyBase
+	{
+		private TbPenjualanTempBase _entity;
+		
+		private string _idTransaksi;
+		
+		
+		public TbPenjualanTempKey()
+		{
+		}
 
-        [ColumnEnum("NoHP", typeof(String), DbType.AnsiString, false, false, true, 50)]
-        [EnumTextValue("NoHP")]
-        NoHp = 5,
+		/// <summary>
+		/// A null entity leaves IdTransaksi unset (null), not empty.
+		/// </summary>
+		public TbPenjualanTempKey(TbPenjualanTempBase entity)
+		{
+			this.Entity = entity;
+			if(entity != null)
+			{
+				IdTransaksi = entity.IdTransaksi;
+			}
+		}
+		
+		public TbPenjualanTempKey(string _idTransaksi)
+		{
+			this.IdTransaksi = _idTransaksi;
+		}
+		
 
-        [ColumnEnum("Alamat", typeof(String), DbType.AnsiString, false, false, true, 50)]
-        [EnumTextValue("Alamat")]
-        Alamat = 6,
+		public TbPenjualanTempBase Entity
+		{
+			set {_entity = value;}
+			get {return _entity;}
+		}
 
-        /// <summary>
-        /// The pickup and drop-off addresses allow 1000 characters, while the plain Alamat column
-        /// above allows only 50.
-        /// </summary>
-        [ColumnEnum("AlamatJemput", typeof(String), DbType.AnsiString, false, false, true, 1000)]
-        [EnumTextValue("AlamatJemput")]
-        AlamatJemput = 7,
+		
+		/// <summary>
+		/// Setting the id writes through to the attached entity first, so the key and its entity
+		/// stay in step; a key without an entity only stores the value.
+		/// </summary>
+		public string IdTransaksi
+		{
+			get { return _idTransaksi; }
+			set
+			{
+				if(this.Entity != null)
+					this.Entity.IdTransaksi = value;
+				_idTransaksi = value;
+			}
+		}
 
-        [ColumnEnum("AlamatAntar", typeof(String), DbType.AnsiString, false, false, true, 1000)]
-        [EnumTextValue("AlamatAntar")]
-        AlamatAntar = 8,
+		public override void Load(IDictionary values)
+		{
+			if(values != null)
+			{
+				// A missing or null "IdTransaksi" entry becomes an empty string, so Load never
+				// leaves the id null; a null dictionary leaves the key unchanged.
+				IdTransaksi = values["IdTransaksi"] != null ? (string)EntityUtil.ChangeType(values["IdTransaksi"], typeof(string)) : string.Empty;
+			}
+		}
 
-        [ColumnEnum("Tujuan", typeof(String), DbType.AnsiString, false, false, true, 50)]
-        [EnumTextValue("Tujuan")]
-        Tujuan = 9,
-
-        /// <summary>
-        /// The decimal columns give no length argument, so size and precision come from the
-        /// database column, not from this declaration.
-        /// </summary>
-        [ColumnEnum("Jumlah", typeof(Decimal), DbType.Decimal, false, false, true)]
-        [EnumTextValue("Jumlah")]
-        Jumlah = 10,
-
-        [ColumnEnum("Hargasatuan", typeof(Decimal), DbType.Decimal, false, false, true)]
-        [EnumTextValue("Hargasatuan")]
-        Hargasatuan = 11,
-
-        [ColumnEnum("total", typeof(Decimal), DbType.Decimal, false, false, true)]
-        [EnumTextValue("total")]
-        Total = 12,
-
-        [ColumnEnum("potongan", typeof(Decimal), DbType.Decimal, false, false, true)]
-        [EnumTextValue("potongan")]
-        Potongan = 13,
-
-        [ColumnEnum("Grandtotal", typeof(Decimal), DbType.Decimal, false, false, true)]
-        [EnumTextValue("Grandtotal")]
-        Grandtotal = 14,
-
-        [ColumnEnum("Jenis", typeof(String), DbType.AnsiString, false, false, true, 50)]
-        [EnumTextValue("Jenis")]
-        Jenis = 15,
-
-        [ColumnEnum("Tagihan", typeof(Decimal), DbType.Decimal, false, false, true)]
-        [EnumTextValue("Tagihan")]
-        Tagihan = 16,
-
-        [ColumnEnum("GajiSupir", typeof(Decimal), DbType.Decimal, false, false, true)]
-        [EnumTextValue("GajiSupir")]
-        GajiSupir = 17,
-
-        [ColumnEnum("Refrensi", typeof(String), DbType.AnsiString, false, false, true, 50)]
-        [EnumTextValue("Refrensi")]
-        Refrensi = 18,
-
-        [ColumnEnum("Dari", typeof(String), DbType.AnsiString, false, false, true, 50)]
-        [EnumTextValue("Dari")]
-        Dari = 19
-    }
-    #endregion
-
+		public override IDictionary ToDictionary()
+		{
+			IDictionary values = new Hashtable();
+			values.Add("IdTransaksi", IdTransaksi);
+			return values;
+		}
+		
+		public override string ToString()
+		{
+			return String.Format("IdTransaksi: {0}{1}", IdTransaksi, Environment.NewLine);
+		}
+	}
+	
+	[Serializable][CLSCompliant(true)]
+	public class TbPenjualanTemp : TbPenjualanTempBase
+	{
+		public TbPenjualanTemp():base()
+		{
+		}
+	}
 }

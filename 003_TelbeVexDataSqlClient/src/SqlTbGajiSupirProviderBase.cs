@@ -83,7 +83,7 @@ namespace TelbeVex.Data.SqlClient
         {
             Microsoft.Practices.EnterpriseLibrary.Data.Sql.SqlDatabase database = new Microsoft.Practices.EnterpriseLibrary.Data.Sql.SqlDatabase(_connectionString);
             System.Data.Common.DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBGajiSupir_Delete", _useStoredProcedure);
-			((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).AddInParameter(commandWrapper, "@Idtrx", System.Data.DbType.AnsiString, _idtrx);
+			database.AddInParameter(commandWrapper, "@Idtrx", System.Data.DbType.AnsiString, _idtrx);
             base.OnDataRequesting(new
             TelbeVex.Data.Bases.CommandEventArgs(commandWrapper, "Delete")
             );
@@ -98,7 +98,7 @@ namespace TelbeVex.Data.SqlClient
             }
             else
             {
-                results = Utility.ExecuteNonQuery((Microsoft.Practices.EnterpriseLibrary.Data.Database) database, commandWrapper);
+                results = Utility.ExecuteNonQuery(database, commandWrapper);
             }
 			// The key is built from the same primary-key value that was deleted. This drops the
 			// cached entity so that a later lookup cannot return the removed row.
@@ -147,14 +147,14 @@ namespace TelbeVex.Data.SqlClient
 				searchUsingOR = true;
 			}
 			
-			((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).AddInParameter(commandWrapper, "@SearchUsingOR", System.Data.DbType.Boolean, searchUsingOR);
-			((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).AddInParameter(commandWrapper, "@Idtrx", System.Data.DbType.AnsiString, System.DBNull.Value);
-			((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).AddInParameter(commandWrapper, "@Tgl", System.Data.DbType.DateTime, System.DBNull.Value);
-			((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).AddInParameter(commandWrapper, "@IdSopir", System.Data.DbType.AnsiString, System.DBNull.Value);
-			((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).AddInParameter(commandWrapper, "@Nama", System.Data.DbType.AnsiString, System.DBNull.Value);
-			((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).AddInParameter(commandWrapper, "@D", System.Data.DbType.Decimal, System.DBNull.Value);
-			((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).AddInParameter(commandWrapper, "@K", System.Data.DbType.Decimal, System.DBNull.Value);
-			((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).AddInParameter(commandWrapper, "@Refrensi", System.Data.DbType.AnsiString, System.DBNull.Value);
+			database.AddInParameter(commandWrapper, "@SearchUsingOR", System.Data.DbType.Boolean, searchUsingOR);
+			database.AddInParameter(commandWrapper, "@Idtrx", System.Data.DbType.AnsiString, System.DBNull.Value);
+			database.AddInParameter(commandWrapper, "@Tgl", System.Data.DbType.DateTime, System.DBNull.Value);
+			database.AddInParameter(commandWrapper, "@IdSopir", System.Data.DbType.AnsiString, System.DBNull.Value);
+			database.AddInParameter(commandWrapper, "@Nama", System.Data.DbType.AnsiString, System.DBNull.Value);
+			database.AddInParameter(commandWrapper, "@D", System.Data.DbType.Decimal, System.DBNull.Value);
+			database.AddInParameter(commandWrapper, "@K", System.Data.DbType.Decimal, System.DBNull.Value);
+			database.AddInParameter(commandWrapper, "@Refrensi", System.Data.DbType.AnsiString, System.DBNull.Value);
 			// Both AND and OR become the same separator, so the procedure only learns whether any
 			// OR was present, through @SearchUsingOR. A value that itself contains " AND " or " OR
 			// " is split as well.
@@ -172,31 +172,31 @@ namespace TelbeVex.Data.SqlClient
 				// "'ab'", then to "ab".
 				if (prm.Trim().StartsWith("idtrx ") || prm.Trim().StartsWith("idtrx="))
 				{
-					((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).SetParameterValue(commandWrapper, "@Idtrx", prm.Trim().Remove(0, 5).Trim().TrimStart('=').Trim().Trim('\''));
+					database.SetParameterValue(commandWrapper, "@Idtrx", prm.Trim().Remove(0, 5).Trim().TrimStart('=').Trim().Trim('\''));
 				}
 				else if (prm.Trim().StartsWith("tgl ") || prm.Trim().StartsWith("tgl="))
 				{
-					((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).SetParameterValue(commandWrapper, "@Tgl", prm.Trim().Remove(0, 3).Trim().TrimStart('=').Trim().Trim('\''));
+					database.SetParameterValue(commandWrapper, "@Tgl", prm.Trim().Remove(0, 3).Trim().TrimStart('=').Trim().Trim('\''));
 				}
 				else if (prm.Trim().StartsWith("idsopir ") || prm.Trim().StartsWith("idsopir="))
 				{
-					((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).SetParameterValue(commandWrapper, "@IdSopir", prm.Trim().Remove(0, 7).Trim().TrimStart('=').Trim().Trim('\''));
+					database.SetParameterValue(commandWrapper, "@IdSopir", prm.Trim().Remove(0, 7).Trim().TrimStart('=').Trim().Trim('\''));
 				}
 				else if (prm.Trim().StartsWith("nama ") || prm.Trim().StartsWith("nama="))
 				{
-					((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).SetParameterValue(commandWrapper, "@Nama", prm.Trim().Remove(0, 4).Trim().TrimStart('=').Trim().Trim('\''));
+					database.SetParameterValue(commandWrapper, "@Nama", prm.Trim().Remove(0, 4).Trim().TrimStart('=').Trim().Trim('\''));
 				}
 				else if (prm.Trim().StartsWith("d ") || prm.Trim().StartsWith("d="))
 				{
-					((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).SetParameterValue(commandWrapper, "@D", prm.Trim().Remove(0, 1).Trim().TrimStart('=').Trim().Trim('\''));
+					database.SetParameterValue(commandWrapper, "@D", prm.Trim().Remove(0, 1).Trim().TrimStart('=').Trim().Trim('\''));
 				}
 				else if (prm.Trim().StartsWith("k ") || prm.Trim().StartsWith("k="))
 				{
-					((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).SetParameterValue(commandWrapper, "@K", prm.Trim().Remove(0, 1).Trim().TrimStart('=').Trim().Trim('\''));
+					database.SetParameterValue(commandWrapper, "@K", prm.Trim().Remove(0, 1).Trim().TrimStart('=').Trim().Trim('\''));
 				}
 				else if (prm.Trim().StartsWith("refrensi ") || prm.Trim().StartsWith("refrensi="))
 				{
-					((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).SetParameterValue(commandWrapper, "@Refrensi", prm.Trim().Remove(0, 8).Trim().TrimStart('=').Trim().Trim('\''));
+					database.SetParameterValue(commandWrapper, "@Refrensi", prm.Trim().Remove(0, 8).Trim().TrimStart('=').Trim().Trim('\''));
 				}
 				else
 				{
@@ -219,7 +219,7 @@ namespace TelbeVex.Data.SqlClient
 				}
 				else
 				{
-					reader = Utility.ExecuteReader((Microsoft.Practices.EnterpriseLibrary.Data.Database)database, commandWrapper);
+					reader = Utility.ExecuteReader(database, commandWrapper);
 				}
 				
 				// Fill pages on the client here, starting at row "start" and taking up to
@@ -288,7 +288,7 @@ namespace TelbeVex.Data.SqlClient
 				}
 				else
 				{
-					reader = Utility.ExecuteReader((Microsoft.Practices.EnterpriseLibrary.Data.Database) database, commandWrapper);
+					reader = Utility.ExecuteReader(database, commandWrapper);
 				}
 				// The dynamic command was built with start and pageLength already, so every row
 				// returned is kept. count falls back to items.Count when no total result set
@@ -344,7 +344,7 @@ namespace TelbeVex.Data.SqlClient
 				}
 				else
 				{
-					reader = Utility.ExecuteReader((Microsoft.Practices.EnterpriseLibrary.Data.Database) database, commandWrapper);
+					reader = Utility.ExecuteReader(database, commandWrapper);
 				}
 				
 				TelbeVex.Data.Bases.TbGajiSupirProviderBaseCore.Fill(reader, items, start, pageLength);
@@ -394,10 +394,10 @@ namespace TelbeVex.Data.SqlClient
 				// create a unique prefix
 				commandWrapper.CommandText = commandWrapper.CommandText.Replace(TelbeVex.Data.SqlClient.SqlUtil.PAGE_INDEX, TelbeVex.Data.SqlClient.SqlUtil.PAGE_INDEX + System.Guid.NewGuid().ToString("N").Substring(0, 8));
 			}
-            ((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).AddInParameter(commandWrapper, "@WhereClause", System.Data.DbType.String, whereClause);
-            ((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).AddInParameter(commandWrapper, "@OrderBy", System.Data.DbType.String, orderBy);
-            ((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).AddInParameter(commandWrapper, "@PageIndex", System.Data.DbType.Int32, start);
-            ((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).AddInParameter(commandWrapper, "@PageSize", System.Data.DbType.Int32, pageLength);
+            database.AddInParameter(commandWrapper, "@WhereClause", System.Data.DbType.String, whereClause);
+            database.AddInParameter(commandWrapper, "@OrderBy", System.Data.DbType.String, orderBy);
+            database.AddInParameter(commandWrapper, "@PageIndex", System.Data.DbType.Int32, start);
+            database.AddInParameter(commandWrapper, "@PageSize", System.Data.DbType.Int32, pageLength);
             
             System.Data.IDataReader reader = null;
 			TelbeVex.Entities.TList<TelbeVex.Entities.TbGajiSupir> items = new TelbeVex.Entities.TList<TelbeVex.Entities.TbGajiSupir>();
@@ -412,7 +412,7 @@ namespace TelbeVex.Data.SqlClient
 				}
 				else
 				{
-					reader = Utility.ExecuteReader((Microsoft.Practices.EnterpriseLibrary.Data.Database) database, commandWrapper);
+					reader = Utility.ExecuteReader(database, commandWrapper);
 				}
 				// Paging is done by @PageIndex and @PageSize on the server, so all returned rows
 				// are kept. count defaults to the page size actually read.
@@ -458,7 +458,7 @@ namespace TelbeVex.Data.SqlClient
         {
             Microsoft.Practices.EnterpriseLibrary.Data.Sql.SqlDatabase database = new Microsoft.Practices.EnterpriseLibrary.Data.Sql.SqlDatabase(_connectionString);
             System.Data.Common.DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBGajiSupir_GetByIdtrx", _useStoredProcedure);
-			((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).AddInParameter(commandWrapper, "@Idtrx", System.Data.DbType.AnsiString, _idtrx);
+			database.AddInParameter(commandWrapper, "@Idtrx", System.Data.DbType.AnsiString, _idtrx);
 			System.Data.IDataReader reader = null;
 			TelbeVex.Entities.TList<TelbeVex.Entities.TbGajiSupir> items = new TelbeVex.Entities.TList<TelbeVex.Entities.TbGajiSupir>();
 			
@@ -472,7 +472,7 @@ namespace TelbeVex.Data.SqlClient
 				}
 				else
 				{
-					reader = Utility.ExecuteReader((Microsoft.Practices.EnterpriseLibrary.Data.Database) database, commandWrapper);
+					reader = Utility.ExecuteReader(database, commandWrapper);
 				}
 				
 				// The collection is filled with paging, but a unique key should yield at most one
@@ -650,13 +650,13 @@ namespace TelbeVex.Data.SqlClient
         {
 			Microsoft.Practices.EnterpriseLibrary.Data.Sql.SqlDatabase database = new Microsoft.Practices.EnterpriseLibrary.Data.Sql.SqlDatabase(_connectionString);
             System.Data.Common.DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBGajiSupir_Insert", _useStoredProcedure);
-			((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).AddInParameter(commandWrapper, "@Idtrx", System.Data.DbType.AnsiString, entity.Idtrx);
-			((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).AddInParameter(commandWrapper, "@Tgl", System.Data.DbType.DateTime, entity.Tgl.HasValue ? (object)entity.Tgl : System.DBNull.Value);
-			((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).AddInParameter(commandWrapper, "@IdSopir", System.Data.DbType.AnsiString, entity.IdSopir);
-			((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).AddInParameter(commandWrapper, "@Nama", System.Data.DbType.AnsiString, entity.Nama);
-			((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).AddInParameter(commandWrapper, "@D", System.Data.DbType.Decimal, entity.D.HasValue ? (object)entity.D : System.DBNull.Value);
-			((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).AddInParameter(commandWrapper, "@K", System.Data.DbType.Decimal, entity.K.HasValue ? (object)entity.K : System.DBNull.Value);
-			((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).AddInParameter(commandWrapper, "@Refrensi", System.Data.DbType.AnsiString, entity.Refrensi);
+			database.AddInParameter(commandWrapper, "@Idtrx", System.Data.DbType.AnsiString, entity.Idtrx);
+			database.AddInParameter(commandWrapper, "@Tgl", System.Data.DbType.DateTime, entity.Tgl.HasValue ? (object)entity.Tgl : System.DBNull.Value);
+			database.AddInParameter(commandWrapper, "@IdSopir", System.Data.DbType.AnsiString, entity.IdSopir);
+			database.AddInParameter(commandWrapper, "@Nama", System.Data.DbType.AnsiString, entity.Nama);
+			database.AddInParameter(commandWrapper, "@D", System.Data.DbType.Decimal, entity.D.HasValue ? (object)entity.D : System.DBNull.Value);
+			database.AddInParameter(commandWrapper, "@K", System.Data.DbType.Decimal, entity.K.HasValue ? (object)entity.K : System.DBNull.Value);
+			database.AddInParameter(commandWrapper, "@Refrensi", System.Data.DbType.AnsiString, entity.Refrensi);
 			int results = 0;
 
 			// The requesting event is raised after every parameter is set, so handlers see the
@@ -668,7 +668,7 @@ namespace TelbeVex.Data.SqlClient
 			}
 			else
 			{
-				results = Utility.ExecuteNonQuery((Microsoft.Practices.EnterpriseLibrary.Data.Database) database, commandWrapper);
+				results = Utility.ExecuteNonQuery(database, commandWrapper);
 			}
 			// The current key is recorded as the original one. A later Update then sends it as
 			// @OriginalIdtrx to find this row.
@@ -699,14 +699,14 @@ namespace TelbeVex.Data.SqlClient
         {
 			Microsoft.Practices.EnterpriseLibrary.Data.Sql.SqlDatabase database = new Microsoft.Practices.EnterpriseLibrary.Data.Sql.SqlDatabase(_connectionString);
 			System.Data.Common.DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBGajiSupir_Update", _useStoredProcedure);
-			((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).AddInParameter(commandWrapper, "@Idtrx", System.Data.DbType.AnsiString, entity.Idtrx);
-			((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).AddInParameter(commandWrapper, "@OriginalIdtrx", System.Data.DbType.AnsiString, entity.OriginalIdtrx);
-			((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).AddInParameter(commandWrapper, "@Tgl", System.Data.DbType.DateTime, entity.Tgl.HasValue ? (object)entity.Tgl : System.DBNull.Value);
-			((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).AddInParameter(commandWrapper, "@IdSopir", System.Data.DbType.AnsiString, entity.IdSopir);
-			((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).AddInParameter(commandWrapper, "@Nama", System.Data.DbType.AnsiString, entity.Nama);
-			((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).AddInParameter(commandWrapper, "@D", System.Data.DbType.Decimal, entity.D.HasValue ? (object)entity.D : System.DBNull.Value);
-			((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).AddInParameter(commandWrapper, "@K", System.Data.DbType.Decimal, entity.K.HasValue ? (object)entity.K : System.DBNull.Value);
-			((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).AddInParameter(commandWrapper, "@Refrensi", System.Data.DbType.AnsiString, entity.Refrensi);
+			database.AddInParameter(commandWrapper, "@Idtrx", System.Data.DbType.AnsiString, entity.Idtrx);
+			database.AddInParameter(commandWrapper, "@OriginalIdtrx", System.Data.DbType.AnsiString, entity.OriginalIdtrx);
+			database.AddInParameter(commandWrapper, "@Tgl", System.Data.DbType.DateTime, entity.Tgl.HasValue ? (object)entity.Tgl : System.DBNull.Value);
+			database.AddInParameter(commandWrapper, "@IdSopir", System.Data.DbType.AnsiString, entity.IdSopir);
+			database.AddInParameter(commandWrapper, "@Nama", System.Data.DbType.AnsiString, entity.Nama);
+			database.AddInParameter(commandWrapper, "@D", System.Data.DbType.Decimal, entity.D.HasValue ? (object)entity.D : System.DBNull.Value);
+			database.AddInParameter(commandWrapper, "@K", System.Data.DbType.Decimal, entity.K.HasValue ? (object)entity.K : System.DBNull.Value);
+			database.AddInParameter(commandWrapper, "@Refrensi", System.Data.DbType.AnsiString, entity.Refrensi);
 			int results = 0;
 
 			base.OnDataRequesting(new TelbeVex.Data.Bases.CommandEventArgs(commandWrapper, "Update", entity));
@@ -716,7 +716,7 @@ namespace TelbeVex.Data.SqlClient
 			}
 			else
 			{
-				results = Utility.ExecuteNonQuery((Microsoft.Practices.EnterpriseLibrary.Data.Database) database, commandWrapper);
+				results = Utility.ExecuteNonQuery(database, commandWrapper);
 			}
 			if (((TelbeVex.Data.Bases.NetTiersProviderBase)DataRepository.Provider).EnableEntityTracking)
 			{

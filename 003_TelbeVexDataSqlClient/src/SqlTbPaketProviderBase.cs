@@ -154,23 +154,23 @@ namespace TelbeVex.Data.SqlClient
 			// filter with OR. A mix of AND and OR is not kept: after the split below, all parts
 			// are joined the same way.
 			if (whereClause.IndexOf(" OR ") > 0) searchUsingOR = true;
-			((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).AddInParameter(commandWrapper, "@SearchUsingOR", DbType.Boolean, searchUsingOR);
+			database.AddInParameter(commandWrapper, "@SearchUsingOR", DbType.Boolean, searchUsingOR);
 	
-		((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).AddInParameter(commandWrapper, "@IdTrx", DbType.AnsiString, System.DBNull.Value);
-		((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).AddInParameter(commandWrapper, "@Tgl", DbType.DateTime, System.DBNull.Value);
-		((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).AddInParameter(commandWrapper, "@NoResi", DbType.AnsiString, System.DBNull.Value);
-		((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).AddInParameter(commandWrapper, "@NamaPengirim", DbType.AnsiString, System.DBNull.Value);
-		((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).AddInParameter(commandWrapper, "@AlamatPengirim", DbType.AnsiString, System.DBNull.Value);
-		((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).AddInParameter(commandWrapper, "@NoHppengirim", DbType.AnsiString, System.DBNull.Value);
-		((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).AddInParameter(commandWrapper, "@NamaPenerima", DbType.AnsiString, System.DBNull.Value);
-		((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).AddInParameter(commandWrapper, "@AlamatPenerima", DbType.AnsiString, System.DBNull.Value);
-		((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).AddInParameter(commandWrapper, "@NoHpPenerima", DbType.AnsiString, System.DBNull.Value);
-		((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).AddInParameter(commandWrapper, "@Asal", DbType.AnsiString, System.DBNull.Value);
-		((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).AddInParameter(commandWrapper, "@Tujuan", DbType.AnsiString, System.DBNull.Value);
-		((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).AddInParameter(commandWrapper, "@Harga", DbType.Decimal, System.DBNull.Value);
-		((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).AddInParameter(commandWrapper, "@Jumlah", DbType.Decimal, System.DBNull.Value);
-		((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).AddInParameter(commandWrapper, "@Komisi", DbType.Decimal, System.DBNull.Value);
-		((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).AddInParameter(commandWrapper, "@Sisa", DbType.Decimal, System.DBNull.Value);
+		database.AddInParameter(commandWrapper, "@IdTrx", DbType.AnsiString, System.DBNull.Value);
+		database.AddInParameter(commandWrapper, "@Tgl", DbType.DateTime, System.DBNull.Value);
+		database.AddInParameter(commandWrapper, "@NoResi", DbType.AnsiString, System.DBNull.Value);
+		database.AddInParameter(commandWrapper, "@NamaPengirim", DbType.AnsiString, System.DBNull.Value);
+		database.AddInParameter(commandWrapper, "@AlamatPengirim", DbType.AnsiString, System.DBNull.Value);
+		database.AddInParameter(commandWrapper, "@NoHppengirim", DbType.AnsiString, System.DBNull.Value);
+		database.AddInParameter(commandWrapper, "@NamaPenerima", DbType.AnsiString, System.DBNull.Value);
+		database.AddInParameter(commandWrapper, "@AlamatPenerima", DbType.AnsiString, System.DBNull.Value);
+		database.AddInParameter(commandWrapper, "@NoHpPenerima", DbType.AnsiString, System.DBNull.Value);
+		database.AddInParameter(commandWrapper, "@Asal", DbType.AnsiString, System.DBNull.Value);
+		database.AddInParameter(commandWrapper, "@Tujuan", DbType.AnsiString, System.DBNull.Value);
+		database.AddInParameter(commandWrapper, "@Harga", DbType.Decimal, System.DBNull.Value);
+		database.AddInParameter(commandWrapper, "@Jumlah", DbType.Decimal, System.DBNull.Value);
+		database.AddInParameter(commandWrapper, "@Komisi", DbType.Decimal, System.DBNull.Value);
+		database.AddInParameter(commandWrapper, "@Sisa", DbType.Decimal, System.DBNull.Value);
 				
 			// replace the words " AND " and " OR " with our separator
 			whereClause = whereClause.Replace(" AND ", "|").Replace(" OR ", "|");
@@ -196,63 +196,63 @@ namespace TelbeVex.Data.SqlClient
 			// of the lowercase name it checks.
 			if (param.Trim().StartsWith("idtrx ") || param.Trim().StartsWith("idtrx="))
 			{
-			((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).SetParameterValue(commandWrapper, "@IdTrx", param.Trim().Remove(0,5).Trim().TrimStart(splitter).Trim().Trim(splitter2));
+			database.SetParameterValue(commandWrapper, "@IdTrx", param.Trim().Remove(0,5).Trim().TrimStart(splitter).Trim().Trim(splitter2));
 			}
 			else if (param.Trim().StartsWith("tgl ") || param.Trim().StartsWith("tgl="))
 			{
-			((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).SetParameterValue(commandWrapper, "@Tgl", param.Trim().Remove(0,3).Trim().TrimStart(splitter).Trim().Trim(splitter2));
+			database.SetParameterValue(commandWrapper, "@Tgl", param.Trim().Remove(0,3).Trim().TrimStart(splitter).Trim().Trim(splitter2));
 			}
 			else if (param.Trim().StartsWith("noresi ") || param.Trim().StartsWith("noresi="))
 			{
-			((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).SetParameterValue(commandWrapper, "@NoResi", param.Trim().Remove(0,6).Trim().TrimStart(splitter).Trim().Trim(splitter2));
+			database.SetParameterValue(commandWrapper, "@NoResi", param.Trim().Remove(0,6).Trim().TrimStart(splitter).Trim().Trim(splitter2));
 			}
 			else if (param.Trim().StartsWith("namapengirim ") || param.Trim().StartsWith("namapengirim="))
 			{
-			((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).SetParameterValue(commandWrapper, "@NamaPengirim", param.Trim().Remove(0,12).Trim().TrimStart(splitter).Trim().Trim(splitter2));
+			database.SetParameterValue(commandWrapper, "@NamaPengirim", param.Trim().Remove(0,12).Trim().TrimStart(splitter).Trim().Trim(splitter2));
 			}
 			else if (param.Trim().StartsWith("alamatpengirim ") || param.Trim().StartsWith("alamatpengirim="))
 			{
-			((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).SetParameterValue(commandWrapper, "@AlamatPengirim", param.Trim().Remove(0,14).Trim().TrimStart(splitter).Trim().Trim(splitter2));
+			database.SetParameterValue(commandWrapper, "@AlamatPengirim", param.Trim().Remove(0,14).Trim().TrimStart(splitter).Trim().Trim(splitter2));
 			}
 			else if (param.Trim().StartsWith("nohppengirim ") || param.Trim().StartsWith("nohppengirim="))
 			{
-			((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).SetParameterValue(commandWrapper, "@NoHppengirim", param.Trim().Remove(0,12).Trim().TrimStart(splitter).Trim().Trim(splitter2));
+			database.SetParameterValue(commandWrapper, "@NoHppengirim", param.Trim().Remove(0,12).Trim().TrimStart(splitter).Trim().Trim(splitter2));
 			}
 			else if (param.Trim().StartsWith("namapenerima ") || param.Trim().StartsWith("namapenerima="))
 			{
-			((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).SetParameterValue(commandWrapper, "@NamaPenerima", param.Trim().Remove(0,12).Trim().TrimStart(splitter).Trim().Trim(splitter2));
+			database.SetParameterValue(commandWrapper, "@NamaPenerima", param.Trim().Remove(0,12).Trim().TrimStart(splitter).Trim().Trim(splitter2));
 			}
 			else if (param.Trim().StartsWith("alamatpenerima ") || param.Trim().StartsWith("alamatpenerima="))
 			{
-			((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).SetParameterValue(commandWrapper, "@AlamatPenerima", param.Trim().Remove(0,14).Trim().TrimStart(splitter).Trim().Trim(splitter2));
+			database.SetParameterValue(commandWrapper, "@AlamatPenerima", param.Trim().Remove(0,14).Trim().TrimStart(splitter).Trim().Trim(splitter2));
 			}
 			else if (param.Trim().StartsWith("nohppenerima ") || param.Trim().StartsWith("nohppenerima="))
 			{
-			((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).SetParameterValue(commandWrapper, "@NoHpPenerima", param.Trim().Remove(0,12).Trim().TrimStart(splitter).Trim().Trim(splitter2));
+			database.SetParameterValue(commandWrapper, "@NoHpPenerima", param.Trim().Remove(0,12).Trim().TrimStart(splitter).Trim().Trim(splitter2));
 			}
 			else if (param.Trim().StartsWith("asal ") || param.Trim().StartsWith("asal="))
 			{
-			((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).SetParameterValue(commandWrapper, "@Asal", param.Trim().Remove(0,4).Trim().TrimStart(splitter).Trim().Trim(splitter2));
+			database.SetParameterValue(commandWrapper, "@Asal", param.Trim().Remove(0,4).Trim().TrimStart(splitter).Trim().Trim(splitter2));
 			}
 			else if (param.Trim().StartsWith("tujuan ") || param.Trim().StartsWith("tujuan="))
 			{
-			((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).SetParameterValue(commandWrapper, "@Tujuan", param.Trim().Remove(0,6).Trim().TrimStart(splitter).Trim().Trim(splitter2));
+			database.SetParameterValue(commandWrapper, "@Tujuan", param.Trim().Remove(0,6).Trim().TrimStart(splitter).Trim().Trim(splitter2));
 			}
 			else if (param.Trim().StartsWith("harga ") || param.Trim().StartsWith("harga="))
 			{
-			((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).SetParameterValue(commandWrapper, "@Harga", param.Trim().Remove(0,5).Trim().TrimStart(splitter).Trim().Trim(splitter2));
+			database.SetParameterValue(commandWrapper, "@Harga", param.Trim().Remove(0,5).Trim().TrimStart(splitter).Trim().Trim(splitter2));
 			}
 			else if (param.Trim().StartsWith("jumlah ") || param.Trim().StartsWith("jumlah="))
 			{
-			((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).SetParameterValue(commandWrapper, "@Jumlah", param.Trim().Remove(0,6).Trim().TrimStart(splitter).Trim().Trim(splitter2));
+			database.SetParameterValue(commandWrapper, "@Jumlah", param.Trim().Remove(0,6).Trim().TrimStart(splitter).Trim().Trim(splitter2));
 			}
 			else if (param.Trim().StartsWith("komisi ") || param.Trim().StartsWith("komisi="))
 			{
-			((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).SetParameterValue(commandWrapper, "@Komisi", param.Trim().Remove(0,6).Trim().TrimStart(splitter).Trim().Trim(splitter2));
+			database.SetParameterValue(commandWrapper, "@Komisi", param.Trim().Remove(0,6).Trim().TrimStart(splitter).Trim().Trim(splitter2));
 			}
 			else if (param.Trim().StartsWith("sisa ") || param.Trim().StartsWith("sisa="))
 			{
-			((Microsoft.Practices.EnterpriseLibrary.Data.Database)database).SetParameterValue(commandWrapper, "@Sisa", param.Trim().Remove(0,4).Trim().TrimStart(splitter).Trim().Trim(splitter2));
+			database.SetParameterValue(commandWrapper, "@Sisa", param.Trim().Remove(0,4).Trim().TrimStart(splitter).Trim().Trim(splitter2));
 			}
 			else
 			throw new System.ArgumentException("Unable to use this part of the where clause in this version of Find: " + param);

@@ -46,33 +46,29 @@ namespace App_TravelAgentSystem
             BuatKode();
             TbGajiSupirService TSPService = new TbGajiSupirService();
             TbGajiSupir TSP = new TbGajiSupir();
-            try
+            TSP.Idtrx = txttemp.Text;
+            TSP.IdSopir = txtidsupir.Text;
+            TSP.Tgl = DateTime.Today;
+            TSP.Nama = txtnamasupir.Text;
+            TSP.D = 0;
+            TSP.K = decimal.Parse(txtpenarikan.Text);
+            // Any value other than exactly "Bon" is booked as a salary withdrawal.
+            if (pKeterangan == "Bon") 
             {
-                TSP.Idtrx = txttemp.Text;
-                TSP.IdSopir = txtidsupir.Text;
-                TSP.Tgl = DateTime.Today;
-                TSP.Nama = txtnamasupir.Text;
-                TSP.D = 0;
-                TSP.K = decimal.Parse(txtpenarikan.Text);
-                // Any value other than exactly "Bon" is booked as a salary withdrawal.
-                if (pKeterangan == "Bon") 
-                {
-                    TSP.Refrensi = "Bon Supir";
-                }
-                else
-                {
-                    TSP.Refrensi = "Penarikan Gaji";
-                }
-               
-                TSPService.Insert(TSP);
+                TSP.Refrensi = "Bon Supir";
             }
-            catch { throw; } 
+            else
+            {
+                TSP.Refrensi = "Penarikan Gaji";
+            }
+               
+            TSPService.Insert(TSP);
 
             TbKasDitanganService TerimadanService = new TbKasDitanganService();
             TbKasDitangan Terimadan = new TbKasDitangan();
 
-            // Each insert has its own try; the cash entry is attempted only after the salary entry
-            // is saved, and the salary entry is removed again if the cash entry fails.
+            // The cash entry is attempted only after the salary entry is saved, and the salary
+            // entry is removed again if the cash entry fails.
             try
             {
                 Terimadan.Idtransaksi = txttemp.Text;

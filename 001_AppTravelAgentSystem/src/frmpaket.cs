@@ -36,10 +36,8 @@ namespace App_TravelAgentSystem
         {
             try 
             {
-                // The transaction key joins three fields with hyphens. For example, ID box "A",
-                // Jumlah "2" and sender "X" give "A-2-X". Changing any of the three changes the
-                // key that HapusData later deletes by.
-                dp.IdTrx = txtidtrx.Text + "-" + txtjumlah.Text + "-" + txtnamapengirim.Text;
+                // The transaction key is the ID box, the code BuatKode generated; HapusData later deletes by it.
+                dp.IdTrx = txtidtrx.Text;
                 dp.Tgl = DateTime.Today;
                 dp.NoResi = txtnoresi.Text;
                 dp.NamaPengirim = txtnamapengirim.Text;

@@ -26,7 +26,7 @@ namespace TelbeVex.UnitTests
 			FormDriver.Get<ELEntryBox>(form, "txtkomisi").Text = komisi;
 			Assert.AreEqual(total, FormDriver.Get<ELEntryBox>(form, "txtgrandtotal").Text, "grand total as typed");
 			FormDriver.ClickFooter(form, "elRichPanel3", "headerButton2"); // Simpan
-			return code + "-" + jumlah + "-" + sender;
+			return code; // saved under the generated code
 		}
 
 		[Test]

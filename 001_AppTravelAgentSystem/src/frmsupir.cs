@@ -136,9 +136,8 @@ namespace App_TravelAgentSystem
         {
             ControlBox = false;
             Text = "Master Supir";
-            // This runs on every resize, so any resize reloads the grid, clears the fields and
-            // leaves edit mode.
-            LoadData();
+            // The first resize, when the form opens maximized, loads the grid; later ones keep the typed fields.
+            if (dataGridViewX1.DataSource == null) LoadData();
         }
 
         private void elRichPanel1_FooterButtonClick(object sender, Klik.Windows.Forms.v1.Common.HeaderButtonClickEventArgs e)

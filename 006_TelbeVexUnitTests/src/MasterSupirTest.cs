@@ -54,6 +54,7 @@ namespace TelbeVex.UnitTests
 				StringAssert.IsMatch("^S-[0-9]+$", id);
 				Box(form, "txtnamasopir").Text = "Budi";
 				Box(form, "txtalamat").Text = "Jl. Mawar 1";
+				form.Size = new Size(form.Width - 100, form.Height - 100); // a resize keeps what is typed
 				FormDriver.Set(typeof(frmsupir), "imgPath", photo);
 				FormDriver.Call(form, "buttonX3_Click", null, EventArgs.Empty); // Browse Foto
 				FormDriver.ClickFooter(form, "elRichPanel1", "headerButton4"); // Simpan

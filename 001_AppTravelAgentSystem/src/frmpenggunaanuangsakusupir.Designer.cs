@@ -1049,6 +1049,7 @@ namespace App_TravelAgentSystem
                     TelbeVex.Entities.TbKasDitangan UangKotor = new TelbeVex.Entities.TbKasDitangan();
                     UangKotor.Idtransaksi = "S-" + txtiduangsaku.Text;
                     UangKotor.Keterangan = "Sisa Uang Saku Sopir";
+                    Hitung();
                     UangKotor.Debet = sisa;
                     UangKotor.Kredit = 0;
                     UangKotor.Tanggal = DateTime.Today;
@@ -1223,13 +1224,13 @@ namespace App_TravelAgentSystem
                 GajiSupir = (decimal.Parse(txtgajisupir.Text));
                 bbm = decimal.Parse(txtbbm.Text);
                 ParkirRumahmakan = decimal.Parse(txtparkirirumahmakan.Text);
-                
+                sisa = uangsaku - Uangmakansupir - restoran - airmineral - tol - ParkirBandara - ParkirPelabuhan - Lainlain -GajiAsisten -GajiSupir-bbm-ParkirRumahmakan;
+                txtsisa.Text = sisa.ToString();
             }
             catch
             {
+                txtsisa.Text = "";
             }
-            sisa = uangsaku - Uangmakansupir - restoran - airmineral - tol - ParkirBandara - ParkirPelabuhan - Lainlain -GajiAsisten -GajiSupir-bbm-ParkirRumahmakan;
-            txtsisa.Text = sisa.ToString();
         }
 
         private void txtparkirirumahmakan_TextChanged(object sender, EventArgs e)

@@ -80,16 +80,20 @@ namespace TelbeVex.UnitTests
 				CollectionAssert.AreEqual(new object[] { 50000m, 200000m, 50000m, sopir.IdSopir, "Yes", 6, 400000m, "Sisa Uang Saku Sopir" }, saved.Rows[0].ItemArray);
 				Assert.AreEqual(-1, RowOf(open, "iduangsaku", id), "the allowance is no longer open");
 
-				// The next allowance, saved with no assistant's wage, keeps no assistant.
+				// The next allowance, saved with no assistant's wage, keeps no assistant. P. RM typed
+				// first, while the other boxes are empty, shows no rest; the cash book gets the saved one.
 				row = RowOf(open, "iduangsaku", id2);
 				open.CurrentCell = open[0, row];
 				FormDriver.Call(form, "dataGridViewX2_CellClick", open, new DataGridViewCellEventArgs(0, row));
 				FormDriver.ClickFooter(form, "elRichPanel3", "headerButton5"); // Tambah
+				FormDriver.Get<ELEntryBox>(form, "txtparkirirumahmakan").Text = "70000";
+				Assert.AreEqual("", FormDriver.Get<ELEntryBox>(form, "txtsisa").Text);
 				boxes[9, 1] = "0"; // txtgajiasisten
-				for (int i = 0; i < boxes.GetLength(0); i++)
+				for (int i = 0; i < boxes.GetLength(0) - 1; i++)
 					FormDriver.Get<ELEntryBox>(form, boxes[i, 0]).Text = boxes[i, 1];
 				FormDriver.ClickFooter(form, "elRichPanel3", "headerButton4"); // Simpan
 				Assert.AreEqual(DBNull.Value, Query("select kodeasisten from tbuangsakudetil where iduangsaku = '" + id2 + "'").Rows[0][0]);
+				Assert.AreEqual(440000m, Query("select debet from tbkasditangan where idtransaksi = 'S-" + id2 + "'").Rows[0][0]);
 
 				// Search and print by the allowance's dates.
 				FormDriver.Get<DateTimePicker>(form, "dateTimePicker1").Value = new DateTime(1998, 5, 1);
